@@ -1,0 +1,42 @@
+using UnityEngine;
+/// <summary>
+/// Prompt shown when diamonds run short. Confirm opens the shop panel; cancel only hides this
+/// prompt.
+/// </summary>
+public class CNotEnoughDiamondTip : MonoBehaviour {
+
+    public UILabel content;
+    public GameObject confirmBtn;
+    public GameObject cancelBtn;
+
+	// Use this for initialization
+	void Start () {
+        confirmBtn.AddComponent<CCommonBtn>().Click = ConfirmBtnClicked;
+        cancelBtn.AddComponent<CCommonBtn>().Click = CancelBtnClicked;
+	}
+
+    private void ConfirmBtnClicked() {
+        // The flag is set before the shop panel is shown, so it is already set when that panel
+        // appears.
+        GameManager.Instance.ifShowBuyPanelFirst = true;
+        Globals.OnShowPanel("ShangDian", false);
+        gameObject.SetActive(false);
+    }
+
+    private void CancelBtnClicked() {
+        gameObject.SetActive(false);
+    }
+
+    /// <summary>
+    /// Replaces every occurrence of sTag, so a repeat call with the same tag changes nothing unless
+    /// sReplace contains it.
+    /// </summary>
+    public void ReplaceTag(string sTag, string sReplace) {
+        content.text = content.text.Replace(sTag, sReplace);
+    }
+
+	// Update is called once per frame
+	void Update () {
+	
+	}
+}

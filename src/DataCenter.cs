@@ -1,0 +1,69 @@
+using UnityEngine;
+
+/// <summary>
+/// Shared data for UI selection state and camera shake.
+/// </summary>
+public class DataCenter : MonoBehaviour
+{
+
+    [HideInInspector]
+    public GameObject ClickButton;//哪个按钮被点击了，就是当前点击的塔防
+    [HideInInspector]
+    public bool IsTowerUiSelected;//塔防UI页面是否点击
+    // Use this for initialization
+
+    //摄像头相关
+    internal Camera mCam;
+    internal Vector3 InitPos;
+    internal int shake;
+    internal bool Shaking;
+    internal int ShakeDecay;
+    internal int constShake;
+    void Start()
+    {
+        ClickButton = null;
+        IsTowerUiSelected = false;
+        Shaking = false;
+    }
+
+    //重置数据
+    public void ResetData()
+    {
+        ClickButton = null;
+        IsTowerUiSelected = false;
+    }
+
+    /// <summary>
+    /// Shake strength mS drops by mSD every frame. For example, mS = 50 and mSD = 5 give ten frames
+    /// of shake. The camera returns to the position it had at the start.
+    /// </summary>
+    public void Shake(int mS, int mSD)
+    {
+        mCam = NGUITools.FindCameraForLayer(1);
+        InitPos = mCam.transform.position;
+        shake = mS;
+        constShake = mS;
+        ShakeDecay = mSD;
+        Shaking = true;
+    }
+
+    void Update()
+    {
+        if (mCam)
+        {
+            if (Shaking)
+            {
+                shake -= ShakeDecay;
+                // Offset scale: shake 50 × 0.008 = 0.4, so x moves by at most ±0.16.
+                mCam.transform.position = InitPos + new Vector3(Random.Range(-0.4f, 0.4f), Random.Range(-0.2f, 0.2f), Random.Range(-0.2f, 0.2f)) * shake * 0.008f;
+            }
+            // Also resets shake when not shaking, which restores the starting strength for the
+            // next call.
+            if (shake <= 0)
+            {
+                Shaking = false;
+                shake = constShake;
+            }
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using UnityEngine;
+
+public class bgdBtn : MonoBehaviour {
+
+    internal bool isDown;
+    public UISprite sp;
+    
+	void Start () {
+        // On start, the current isDown is written over the stored music setting.
+        GameDataManager.Instance().OnSetValue("DataKey_BGM", isDown);
+        Debug.Log("bgdBtn>>>>>>" + isDown);
+ 
+	}
+    void OnClick()
+    {
+        isDown = !isDown;
+        GameDataManager.Instance().OnSetValue("DataKey_BGM", isDown);
+        // The mute state is read back from storage, so it always matches what was just saved.
+        BgmManager.Mute(GameDataManager.Instance().OnGetBoolValue("DataKey_BGM"));
+        
+
+    }
+	void Update () {
+        if (GameDataManager.Instance().OnGetBoolValue("DataKey_BGM"))
+        {
+            sp.spriteName = "B_music0";
+        }
+        else
+        {
+            sp.spriteName = "B_music1";
+        }
+        // Resizes the sprite to the size of the new image each frame.
+        sp.MakePixelPerfect();
+	}
+}

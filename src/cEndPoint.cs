@@ -1,0 +1,30 @@
+using System;
+using UnityEngine;
+
+public class cEndPoint : MonoBehaviour
+{
+	private void Start()
+	{
+	}
+
+	private void OnTriggerEnter(Collider enemy)
+	{
+		if (enemy.gameObject != null)
+		{
+			// This assumes every collider that enters carries cCreatureBase.
+			CreatureData creatureData = enemy.gameObject.GetComponent<cCreatureBase>().creatureData;
+			if (creatureData != null && creatureData.isEnemy)
+			{
+				// The end-point destroys itself when the first enemy enters, so it works only
+				// once.
+				UnityEngine.Object.Destroy(base.gameObject);
+				cEnemyBase component = enemy.gameObject.GetComponent<cEnemyBase>();
+				component.playDeath();
+			}
+		}
+	}
+
+	private void Update()
+	{
+	}
+}

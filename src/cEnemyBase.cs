@@ -1,0 +1,129 @@
+using UnityEngine;
+
+/// <summary>
+/// Enemies advance along +z, targeting and firing at the nearest tower ahead of them in their row.
+/// </summary>
+public class cEnemyBase : cCreatureBase {
+
+	// Use this for initialization
+	protected override void Start () {
+		
+		base.Start();	
+		
+		// Air units that can hit ground targets play a sound when they spawn.
+		if(creatureData.isAir == true && creatureData.attackLand == true)
+		{
+			AudioManager.Play2D(AudioManager.ZSFJ);	
+		}
+	}
+	
+	// Update is called once per frame
+	protected override void Update () {
+		
+		base.Update();
+		if (TimerTypeManager.Instance.OnCheckTimerPause(ETimerType.NormalType))
+			return;
+		// Crossing z > 30 counts as breaking through. The enemy is removed and one life is lost.
+		if(this.transform.position.z > 30)
+		{
+			GameManager.Instance.DestroyOneEnemy(this);
+			GameManager.Instance.life--;
+		}
+		
+	}
+	
+	
+	protected override void getClosestEnemy()
+	{
+        if (TimerTypeManager.Instance.OnCheckTimerPause(ETimerType.NormalType))
+            return;
+
+		// Only towers in the same row are considered.
+		System.Collections.Generic.List<cCreatureBase> list = GameManager.Instance.FindTowersByRow(row);
+		
+		float closestDist = Mathf.Infinity;
+		Transform bestTarget = null;
+		
+		foreach(cCreatureBase ctemp in list)
+		{
+			if(ctemp == null)
+				continue;
+			// Towers at or behind the enemy are skipped, since enemies only fire forward.
+			if(ctemp.transform.position.z <= this.transform.position.z)
+				continue;
+			float currentDistance = ctemp.transform.position.z-this.transform.position.z;
+			dist = currentDistance;
+			// Range is counted in bricks, so attackDistance 3 reaches 3 * brickSize along z.
+			if(currentDistance < cMainController.brickSize*creatureData.attackDistance)
+			{
+				if(this.transform.position.z < ctemp.transform.position.z)
+					if(currentDistance < closestDist && CreatureData.checkCanAttack(ctemp.creatureData,this.creatureData))
+					{				
+						closestDist = currentDistance;
+						bestTarget = ctemp.transform;
+					}
+			}
+			
+		}
+		target = bestTarget;
+		foreach (Transform firePoint in firePoints){
+			if(target != null && firePoint != null){
+				targetDir = target.position-firePoint.position;
+			
+			    // Elapsed time is truncated to whole seconds, so attackSepTime works in
+			    // whole-second steps. For example, 1.9 s counts as 1.
+			    shootTimeLeft = (int)(Time.time - startTime);
+			    if( shootTimeLeft >= attackSepTime){
+				    fire (firePoint);
+				    startTime = Time.time;
+                    shootTimeLeft = 0;
+			    }
+			}
+		}
+	}
+	
+	public override void playDeath()
+	{
+		
+		base.playDeath();
+		// The kill reward is credited before any particles or drops are created.
+		GameManager.Instance.mTotalMoney += enemyData.money;
+		
+		
+		if(deathParticle != null){
+			if(creatureData.isAir == true)
+			{
+				// Air deaths spawn the effect at height 4. Ground deaths use the prefab's own
+				// height.
+				GameObject temp = Instantiate(deathParticle, new Vector3(this.transform.position.x,4,this.transform.position.z), deathParticle.transform.rotation) as GameObject;
+			}
+			else	
+			{
+				GameObject temp = Instantiate(deathParticle, new Vector3(this.transform.position.x,deathParticle.transform.position.y,this.transform.position.z), deathParticle.transform.rotation) as GameObject;
+			}
+		}
+		
+		if(enemyData.drop != null){
+			enemyData.drop.createDrop(this.transform);			
+		}
+		
+		LevelData curLvd = GameManager.Instance.OnGetCurLevelData();
+        if (curLvd != null && curLvd.levelDrops.Count > 0)
+        {
+			// One random level-wide drop per kill, on top of the enemy's own drop.
+			int randomNum = Random.Range(0,curLvd.levelDrops.Count);
+			curLvd.levelDrops[randomNum].createDrop(this.transform);		
+		}
+		
+		GameManager.Instance.DestroyOneEnemy(this);
+	}
+	public override  void onStatic(bool pauseStatus)
+	{
+		
+		base.onStatic(pauseStatus);
+	}
+	
+	void OnBecameInvisible(){
+		Debug.LogError("cannot see");
+	}
+}

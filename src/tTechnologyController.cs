@@ -1,0 +1,184 @@
+using UnityEngine;
+
+/// <summary>
+/// Singleton that holds the technology level and the six tower bonuses, loaded from saved data and
+/// written back by tRiseTButton.
+/// </summary>
+public class tTechnologyController
+{
+    public int scale1 = 10;
+    public int scale2 = 100;
+    public int scale3 = 1000;
+    private static tTechnologyController sinstance;
+    public int curLevel;
+    public int wantedTechnologyStar;
+    public float addedDamage;
+    public float cuttedUpdataCost;
+    public float addedAttackSpeed;
+    public float addedLifeValue;
+    public float addedSlowEffect;
+    public float cuttedBuildCash;
+    private bool ifTopLevel;
+
+    public string curTec;
+    public int curTecLevel;
+    public int maxTecLevel;
+    public GameObject curLevelOBJ;
+    /// <summary>
+    /// A GameObject named "level" + curLevel must already exist in the scene, otherwise curLevelOBJ
+    /// is null and the next line throws. A new save starts at level 0 with 9 stars.
+    /// </summary>
+    public tTechnologyController()
+    {
+        if (!GameDataManager.Instance().HasKey("CurTechnologyLevel"))
+        {
+            GameDataManager.Instance().OnSetValue("CurTechnologyLevel", 0);
+            curLevel = 0;
+        }
+        else
+        {
+            curLevel = GameDataManager.Instance().OnGetIntValue("CurTechnologyLevel");
+        }
+        if (!GameDataManager.Instance().HasKey("Star"))
+        {
+            GameDataManager.Instance().OnSetValue("Star", 9);
+            GameManager.Instance.storedStarNum = 9;
+        }
+        else
+        {
+            GameManager.Instance.storedStarNum = GameDataManager.Instance().OnGetIntValue("Star");
+        }
+        if (!GameDataManager.Instance().HasKey("AddedDamage"))
+        {
+            GameDataManager.Instance().OnSetValue("AddedDamage", 0);
+        }
+        else
+        {
+            // The bonuses are stored and read as ints, so fractional addedProperty values are lost
+            // when loaded again. For example, 2.5 is saved as 2.
+            addedDamage = GameDataManager.Instance().OnGetIntValue("AddedDamage");
+        }
+        if (!GameDataManager.Instance().HasKey("cuttedUpdataCost"))
+        {
+            GameDataManager.Instance().OnSetValue("cuttedUpdataCost", 0);
+        }
+        else
+        {
+            cuttedUpdataCost = GameDataManager.Instance().OnGetIntValue("cuttedUpdataCost");
+        }
+        if (!GameDataManager.Instance().HasKey("AddedAttackSpeed"))
+        {
+            GameDataManager.Instance().OnSetValue("AddedAttackSpeed", 0);
+        }
+        else
+        {
+            addedAttackSpeed = GameDataManager.Instance().OnGetIntValue("AddedAttackSpeed");
+        }
+        if (!GameDataManager.Instance().HasKey("AddedLifeValue"))
+        {
+            GameDataManager.Instance().OnSetValue("AddedLifeValue", 0);
+        }
+        else
+        {
+            addedLifeValue = GameDataManager.Instance().OnGetIntValue("AddedLifeValue");
+        }
+        if (!GameDataManager.Instance().HasKey("AddedSlowEffect"))
+        {
+            GameDataManager.Instance().OnSetValue("AddedSlowEffect", 0);
+        }
+        else
+        {
+            addedSlowEffect = GameDataManager.Instance().OnGetIntValue("AddedSlowEffect");
+        }
+        if (!GameDataManager.Instance().HasKey("CuttedBuildCash"))
+        {
+            GameDataManager.Instance().OnSetValue("CuttedBuildCash", 0);
+        }
+        else
+        {
+            cuttedBuildCash = GameDataManager.Instance().OnGetIntValue("CuttedBuildCash");
+        }
+        string abc = "level" + curLevel;
+        curLevelOBJ = GameObject.Find(abc);
+        wantedTechnologyStar = curLevelOBJ.GetComponent<tProperty>()
+            .wantedTechnologyStar;
+        curTec = curLevelOBJ.GetComponent<tProperty>().curTec;
+        curTecLevel = curLevelOBJ.GetComponent<tProperty>().curTecLevel;
+        maxTecLevel = curLevelOBJ.GetComponent<tProperty>().maxTecLevel;
+    }
+
+    /// <summary>
+    /// Created lazily on first access. It is not thread-safe, and it expects the level objects to
+    /// already be loaded.
+    /// </summary>
+    public static tTechnologyController GetInstance()
+    {
+        if (sinstance == null)
+        {
+            sinstance = new tTechnologyController();
+        }
+        return sinstance;
+    }
+
+    public int UpdateLevel()
+    {
+        // The top level is the node with no next level. Its own bonus can never be bought.
+        if (curLevelOBJ.GetComponent<tProperty>().nextLevel !=
+            null)
+        {
+            if (GameManager.Instance.storedStarNum >= curLevelOBJ.GetComponent<tProperty>().wantedTechnologyStar)
+            {
+                // Stars are deducted before the bonus is applied. The caller is responsible for
+                // saving the new star count.
+                GameManager.Instance.storedStarNum = GameManager.Instance.storedStarNum -
+                                                     curLevelOBJ.GetComponent<tProperty>().wantedTechnologyStar;
+
+                Debug.Log("UpdateUpDamageLevel " + curLevelOBJ.GetComponent<tProperty>().level);
+                switch (curLevelOBJ.GetComponent<tProperty>().property)
+                {
+                    case tProperty.Properties.addedAttackSpeed:
+                        // The bonus is overwritten, not added to. Each level's addedProperty is
+                        // therefore the running total for that property.
+                        addedAttackSpeed = curLevelOBJ.GetComponent<tProperty>().addedProperty;
+                        break;
+                    case tProperty.Properties.addedDamage:
+                        addedDamage = curLevelOBJ.GetComponent<tProperty>().addedProperty;
+                        break;
+                    case tProperty.Properties.cuttedUpdataCost:
+                        cuttedUpdataCost = curLevelOBJ.GetComponent<tProperty>().addedProperty;
+                        break;
+                    case tProperty.Properties.addedLifeValue:
+                        addedLifeValue = curLevelOBJ.GetComponent<tProperty>().addedProperty;
+                        break;
+                    case tProperty.Properties.addedSlowEffect:
+                        addedSlowEffect = curLevelOBJ.GetComponent<tProperty>().addedProperty;
+                        break;
+                    case tProperty.Properties.cuttedBuildCash:
+                        cuttedBuildCash = curLevelOBJ.GetComponent<tProperty>().addedProperty;
+                        break;
+                    default:
+                        break;
+                }
+                // The level number and the node move forward together, keeping curLevel equal to
+                // the n in "level"+n.
+                curLevel = curLevel + 1;
+                curLevelOBJ = curLevelOBJ.GetComponent<tProperty>().nextLevel;
+                wantedTechnologyStar = curLevelOBJ.GetComponent<tProperty>().wantedTechnologyStar;
+                curTec = curLevelOBJ.GetComponent<tProperty>().curTec;
+                curTecLevel = curLevelOBJ.GetComponent<tProperty>().curTecLevel;
+                maxTecLevel = curLevelOBJ.GetComponent<tProperty>().maxTecLevel;
+                
+                return 1;
+            }
+            else
+            {
+                return 3;
+            }
+        }
+        else
+        {
+            return 2;
+        }
+
+    }
+}
