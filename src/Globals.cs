@@ -47,6 +47,9 @@ public class Globals : MonoBehaviour
 
     public static bool bIsShowDialogBox = false;
 
+    //是否为Elvelix版（包月提示）
+    public static bool bIsElvelixVer = false;
+
 
     void Start()
     {

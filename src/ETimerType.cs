@@ -1,0 +1,7 @@
+/// <summary>
+/// Pause categories kept by TimerTypeManager; the pause button sets NormalType.
+/// </summary>
+public enum ETimerType
+{
+    NormalType,
+}
