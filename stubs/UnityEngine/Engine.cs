@@ -21,6 +21,8 @@ namespace UnityEngine
         static string pendingLevel;
         static readonly List<AsyncOperation> pendingOps = new List<AsyncOperation>();
         internal static Action onReset;
+        /// <summary>Runs at the start of each frame, before Start and Update (LibVsPlatform hands on what its connections received).</summary>
+        internal static Action onFrame;
 
         /// <summary>Frames stepped since the last Reset.</summary>
         public static int frameCount { get; private set; }
@@ -35,6 +37,7 @@ namespace UnityEngine
         {
             frameCount++;
             Time.Advance(deltaTime);
+            if (onFrame != null) try { onFrame(); } catch (Exception e) { Fail(e); }
             foreach (MonoBehaviour b in Behaviours())
                 if (!b.started && b.enabled && !b.destroyPending && !b.gameObject.destroyPending && b.live) { b.started = true; Call(b, "Start", null); }
             if (Time.deltaTime > 0)
