@@ -95,7 +95,7 @@ namespace UnityEngine
                 return new Vector3(Deg(ex), Deg(ey), Deg(ez));
             }
         }
-        static float Deg(double rad) { float d = (float)(rad * 180 / Math.PI) % 360f; return d < 0 ? d + 360f : d; }
+        static float Deg(double rad) { float d = (float)(rad * 180 / Math.PI) % 360f; return d < 0 ? d + 360f : d + 0f; }
 
         internal static Quaternion LookRotation(Vector3 forward)
         {
