@@ -57,7 +57,7 @@ namespace UnityEngine
         /// <summary>Unity 4's AddComponent by class name: any loaded Component type of that name.</summary>
         public Component AddComponent(string className)
         {
-            Type t = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes())
+            Type t = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).SelectMany(a => a.GetExportedTypes())
                 .FirstOrDefault(x => x.Name == className && typeof(Component).IsAssignableFrom(x));
             if (t == null) { Debug.LogError("AddComponent: no script named " + className); return null; }
             return AddComponent(t);
@@ -131,7 +131,7 @@ namespace UnityEngine
         public Transform transform { get { return owner.transform; } }
         public override string name { get { return owner.name; } set { owner.name = value; } }
         /// <summary>Unity 4's shortcut for gameObject.SetActive.</summary>
-        public bool active { get { return owner.activeSelf; } set { owner.SetActive(value); } }
+        public bool active { set { owner.SetActive(value); } }
         public Rigidbody rigidbody { get { return owner.GetComponent<Rigidbody>(); } }
         public Animation animation { get { return owner.GetComponent<Animation>(); } }
         public AudioSource audio { get { return owner.GetComponent<AudioSource>(); } }

@@ -134,7 +134,8 @@ namespace UnityEngine
 
     public struct Color
     {
-        public float r, g, b, a;
+        internal float r, g, b;
+        public float a;
         public Color(float r, float g, float b) : this(r, g, b, 1) { }
         internal Color(float r, float g, float b, float a) { this.r = r; this.g = g; this.b = b; this.a = a; }
         public static Color red { get { return new Color(1, 0, 0); } }
@@ -143,7 +144,7 @@ namespace UnityEngine
 
     public struct Rect
     {
-        public float x, y, width, height;
+        internal float x, y, width, height;
         public Rect(float x, float y, float width, float height) { this.x = x; this.y = y; this.width = width; this.height = height; }
     }
 
@@ -166,7 +167,7 @@ namespace UnityEngine
 
     public enum Space { World }
 
-    public enum KeyCode { None = 0, Escape = 27, Alpha1 = 49, Alpha2 = 50, BackQuote = 96, A = 97 }
+    public enum KeyCode { Escape = 27, Alpha1 = 49, Alpha2 = 50, BackQuote = 96, A = 97 }
 
     public struct LayerMask
     {
