@@ -68,6 +68,10 @@ public class SDKAgent : MonoBehaviour
             utApis.Call("setEventTarget", "Globals");
             utApis.Call("setEventCallback", "onUTAuuCallback");
         }
+        AndroidJavaClass jc4 = new AndroidJavaClass("com.bratedex.uaa.allpay.AllPayApis");
+        allpayApis = jc4.CallStatic<AndroidJavaObject>("getInstance");
+        allpayApis.Call("setEventTarget", "Globals");
+        allpayApis.Call("setEventCallback", "onUTAuuCallback");
 
     }
 
