@@ -35,7 +35,7 @@ static class Program
     /// <summary>
     /// The boot scene's root object "Globals" with Globals, ScenesManager, UIManager, DataCenter,
     /// ParticleManager and SDKAgent, and the prefabs Globals refers to: two chapters of three levels,
-    /// the audio prefab with blank clips, and the technology levels "level0".."level6".
+    /// the audio prefab with blank clips (the music on a child with its own source), and the technology levels "level0".."level6".
     /// </summary>
     internal static GameObject BuildGlobals()
     {
@@ -74,7 +74,11 @@ static class Program
         audio.AddComponent<AudioSource>();
         AudioManager audioManager = audio.AddComponent<AudioManager>();
         for (int i = 0; i < 24; i++) audioManager.aSources.Add(new AudioClip { name = "clip" + i });
-        BgmManager bgm = audio.AddComponent<BgmManager>();
+        // The music has its own source, so that the sound and music settings mute each its own.
+        var music = new GameObject("BGM");
+        music.transform.parent = audio.transform;
+        music.AddComponent<AudioSource>();
+        BgmManager bgm = music.AddComponent<BgmManager>();
         bgm.s1 = new AudioClip { name = "ZYY" };
         bgm.s2 = new AudioClip { name = "ZDYY" };
         globals.audioM = audio;
