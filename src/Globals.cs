@@ -241,8 +241,7 @@ public class Globals : MonoBehaviour
             else
             {
 
-                // Resumes at 1, not at the saved timeScaleTemp.
-                Time.timeScale = 1;
+                Time.timeScale = timeScaleTemp;
             }
 
             temp = focusStatus;

@@ -114,6 +114,24 @@ public class SettingsTest : GameTest
     }
 
     [Fact]
+    public void RegainingFocusResumesAtTheTimeScaleFocusWasLostAt()
+    {
+        GameObject boot = BuildGlobals();
+        Engine.Step();
+        boot.SendMessage("OnApplicationFocus", true);
+        boot.SendMessage("OnApplicationFocus", false);
+        Assert.Equal(0, Time.timeScale);
+        boot.SendMessage("OnApplicationFocus", true);
+        Assert.Equal(1, Time.timeScale);
+
+        // Paused behind the quit dialog, the game stays paused when focus comes back.
+        Escape();
+        boot.SendMessage("OnApplicationFocus", false);
+        boot.SendMessage("OnApplicationFocus", true);
+        Assert.Equal(0, Time.timeScale);
+    }
+
+    [Fact]
     public void EffectsPlayAtMostThreeAtOnceAndTheMusicLoopsTheSceneTrack()
     {
         BuildGlobals();
