@@ -54,9 +54,7 @@ public class tTechnologyController
         }
         else
         {
-            // The bonuses are stored and read as ints, so fractional addedProperty values are lost
-            // when loaded again. For example, 2.5 is saved as 2.
-            addedDamage = GameDataManager.Instance().OnGetIntValue("AddedDamage");
+            addedDamage = GameDataManager.Instance().OnGetFloatValue("AddedDamage");
         }
         if (!GameDataManager.Instance().HasKey("cuttedUpdataCost"))
         {
@@ -64,7 +62,7 @@ public class tTechnologyController
         }
         else
         {
-            cuttedUpdataCost = GameDataManager.Instance().OnGetIntValue("cuttedUpdataCost");
+            cuttedUpdataCost = GameDataManager.Instance().OnGetFloatValue("cuttedUpdataCost");
         }
         if (!GameDataManager.Instance().HasKey("AddedAttackSpeed"))
         {
@@ -72,7 +70,7 @@ public class tTechnologyController
         }
         else
         {
-            addedAttackSpeed = GameDataManager.Instance().OnGetIntValue("AddedAttackSpeed");
+            addedAttackSpeed = GameDataManager.Instance().OnGetFloatValue("AddedAttackSpeed");
         }
         if (!GameDataManager.Instance().HasKey("AddedLifeValue"))
         {
@@ -80,7 +78,7 @@ public class tTechnologyController
         }
         else
         {
-            addedLifeValue = GameDataManager.Instance().OnGetIntValue("AddedLifeValue");
+            addedLifeValue = GameDataManager.Instance().OnGetFloatValue("AddedLifeValue");
         }
         if (!GameDataManager.Instance().HasKey("AddedSlowEffect"))
         {
@@ -88,7 +86,7 @@ public class tTechnologyController
         }
         else
         {
-            addedSlowEffect = GameDataManager.Instance().OnGetIntValue("AddedSlowEffect");
+            addedSlowEffect = GameDataManager.Instance().OnGetFloatValue("AddedSlowEffect");
         }
         if (!GameDataManager.Instance().HasKey("CuttedBuildCash"))
         {
@@ -96,7 +94,7 @@ public class tTechnologyController
         }
         else
         {
-            cuttedBuildCash = GameDataManager.Instance().OnGetIntValue("CuttedBuildCash");
+            cuttedBuildCash = GameDataManager.Instance().OnGetFloatValue("CuttedBuildCash");
         }
         string abc = "level" + curLevel;
         curLevelOBJ = GameObject.Find(abc);
