@@ -1,0 +1,32 @@
+// The battle's flow: a level starts from the level select (J1), its groups release enemies that walk the lanes (J2).
+using UnityEngine;
+using Xunit;
+
+public class BattleFlowTest : BattleTest
+{
+    [Fact]
+    public void ALevelStartsWithItsMoneyAndLifeBuildsTheTilesAfterASecondAndChainsItsGroups()
+    {
+        level.originalMoney = 321;
+        level.levelLife = 7;
+        level.enemyGroups.Add(Group("Group2", enemy));
+
+        StartLevel();
+        Assert.Equal("map01", Application.loadedLevelName);
+        Assert.Equal(level.gameObject, GameManager.Instance.curLevel);
+        Assert.Equal(321, GameManager.Instance.mTotalMoney);
+        Assert.Equal(7, GameManager.Instance.life);
+        Assert.Empty(Globals.mParticleManager.mRegist);
+
+        Engine.Run(1.1f);
+        Assert.Equal(20, Globals.mParticleManager.mRegist.Count);
+        cTowerPos corner = Tile(3, 0);
+        Assert.InRange(Vector3.Distance(new Vector3(-6.551f, 0.1f, 19.901f), corner.transform.position), 0, 0.001f);
+        Assert.Equal(8u, corner.row);
+        Assert.True(corner.canSet);
+        Assert.InRange(Vector3.Distance(new Vector3(6.649f, 0.1f, 2.301f), Tile(0, 4).transform.position), 0, 0.001f);
+        Assert.Equal(2, GameManager.Instance.maxGroup);
+        Assert.Equal(GameObject.Find("Group1(Clone)").GetComponent<EnemyGroupData>(),
+            GameObject.Find("Group2(Clone)").GetComponent<EnemyGroupData>().lastGroup);
+    }
+}
