@@ -1,8 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Keeps base startup but replaces Update with an empty body, so none of the base per-frame logic
-/// runs.
+/// A boss that runs the base boss's startup and per-frame logic.
 /// </summary>
 public class CBossTwoLine : cBossBase {
 
@@ -15,7 +14,7 @@ public class CBossTwoLine : cBossBase {
 	// Update is called once per frame
     protected override void Update()
     {
-
+        base.Update();
 	}
 
 

@@ -72,7 +72,7 @@ public class CreatureData : MonoBehaviour
         content.transform.rotation = Quaternion.identity;
         if (isAir)
         {
-            content.transform.position = transform.position;
+            content.transform.position = transform.position + offset;
         }
         else
         {

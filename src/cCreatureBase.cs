@@ -382,13 +382,16 @@ public class cCreatureBase : MonoBehaviour
 		}
 		// The aim point is lifted to the height of the target's collider centre.
 		Vector3 vector2 = this.target.position + new Vector3(0f, vector.y, 0f);
-		// With no bullet prefab the hit is applied at once. Damage is dealt only when the target
-		// also has attackedPS set.
+		// With no bullet prefab the hit is applied at once; the hit effect shows only when the
+		// target has attackedPS set.
 		if (bullet == null)
 		{
-			if (CreatureData.checkCanAttack(component.creatureData, this.creatureData) && component.attackedPS)
+			if (CreatureData.checkCanAttack(component.creatureData, this.creatureData))
 			{
-				UnityEngine.Object.Instantiate(component.attackedPS, vector2, this.target.rotation);
+				if (component.attackedPS)
+				{
+					UnityEngine.Object.Instantiate(component.attackedPS, vector2, this.target.rotation);
+				}
 				component.creatureData.curHp -= CreatureData.attackResult(component.creatureData, this.creatureData);
 			}
 			return;

@@ -29,13 +29,13 @@ public class ddBoom : cBulletBase
             {
                 if (gameObject.GetComponent<SphereCollider>().radius <= 0.5f)
                 {
-                    // The damage comes from the hit creature's own damage minus this blast's
-                    // defense; that mirrors CreatureData.attackResult's argument roles.
-                    creature.curHp -= creature.damage - creatureData.defense;
+                    // The blast's damage minus the hit creature's defense; attackResult would refuse
+                    // the missile's data, which is destroyed in the frame the blast spawns.
+                    creature.curHp -= creatureData.damage - creature.defense;
                 }
                 else if (gameObject.GetComponent<SphereCollider>().radius > 0.5f)
                 {
-                    creature.curHp -= (creature.damage - creatureData.defense) * 0.5f;
+                    creature.curHp -= (creatureData.damage - creature.defense) * 0.5f;
                 }
             }
         }

@@ -29,4 +29,37 @@ public class BattleFlowTest : BattleTest
         Assert.Equal(GameObject.Find("Group1(Clone)").GetComponent<EnemyGroupData>(),
             GameObject.Find("Group2(Clone)").GetComponent<EnemyGroupData>().lastGroup);
     }
+
+    [Fact]
+    public void AGroupReleasesItsEnemiesOnItsLanesAfterItsDelaysAndALeakCostsALife()
+    {
+        GameObject flyer = Creature<EnemyData, cEnemyBase>("Flyer", 50, 5);
+        flyer.GetComponent<EnemyData>().isAir = true;
+        EnemyGroupData group = level.enemyGroups[0].GetComponent<EnemyGroupData>();
+        group.enemys.Add(flyer);
+        group.startDirectPos = EnemyGroupData.DirectPos.Row3;
+        enemy.GetComponent<EnemyData>().moveSpeed = 0.25f;
+        StartBattle();
+
+        Engine.Run(0.9f);
+        Assert.Empty(GameManager.Instance.GetAllEnemies());
+        Engine.Run(0.2f);
+        cCreatureBase first = Assert.Single(GameManager.Instance.GetAllEnemies());
+        Assert.Equal(4u, first.row);
+        Assert.Equal(-2.311081f, first.transform.position.x);
+        Assert.Equal(1, GameManager.Instance.curGroup);
+        Engine.Run(1.8f);
+        Assert.Single(GameManager.Instance.GetAllEnemies());
+        Engine.Run(0.2f);
+        cCreatureBase second = GameManager.Instance.GetAllEnemies()[1];
+        Assert.Equal(8u, second.row);
+        Assert.Equal(4.9f, second.transform.position.y, 3);
+        Assert.Equal(0f, first.transform.position.y);
+        Assert.True(GameObject.Find("Group1(Clone)").GetComponent<EnemyGroupData>().completed);
+
+        Engine.Run(1.5f);
+        Assert.True(first == null);
+        Assert.Equal(9, GameManager.Instance.life);
+        Assert.Equal(second, Assert.Single(GameManager.Instance.GetAllEnemies()));
+    }
 }

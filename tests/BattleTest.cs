@@ -63,7 +63,7 @@ public abstract class BattleTest : GameTest
             f.SetValue(c, Part(f.Name, c.gameObject).AddComponent<T>());
     }
 
-    /// <summary>A creature prefab: TData on the root (attack every 1 s, no blast, moveSpeed 1), its content with TContent, a box collider, "fp" and "head".</summary>
+    /// <summary>A creature prefab: TData on the root (attack every 1 s, no blast; enemies walk at moveSpeed 1), its content with TContent, a box collider, "fp" and "head".</summary>
     protected static GameObject Creature<TData, TContent>(string name, float hp, float damage) where TData : CreatureData where TContent : cCreatureBase
     {
         GameObject root = Engine.Prefab(name), content = Engine.Prefab(name + "Content");
@@ -73,7 +73,6 @@ public abstract class BattleTest : GameTest
         data.damage = damage;
         data.attackSepSecond = 1;
         data.pwxBoomRange = 0;
-        data.moveSpeed = 1;
         data.contentPrefab = content;
         content.AddComponent<TContent>();
         content.AddComponent<BoxCollider>().size = new Vector3(2, 2, 2);
@@ -155,12 +154,32 @@ public abstract class BattleTest : GameTest
         mc.slot1Btn = slots[0];
         mc.SetUI = Part("SetUI", ui);
         mc.AnchorBR = Part("AnchorBR", ui);
-        GameObject[] skills = new[] { "AddMoneyBtn", "WudiBtn", "FreezeBtn", "AtomBtn" }.Select(n => Part(n, mc.AnchorBR)).ToArray();
-        foreach (GameObject s in skills) s.AddComponent<BoxCollider>();
-        mc.AddMoneybtn = skills[0];
-        mc.WudiBtn = skills[1];
-        mc.FreezeBtn = skills[2];
-        mc.AtomBtn = skills[3];
+        // The skill buttons (J10-J14): one effect prefab, one shared buy prompt, each its cooldown sprite.
+        GameObject fx = Engine.Prefab("fx"), tip = Part("buyttip", ui);
+        fx.AddComponent<ParticleSystem>();
+        tip.SetActive(false);
+        mc.AddMoneybtn = Part("AddMoneyBtn", mc.AnchorBR);
+        mc.AddMoneybtn.AddComponent<cAddMoneyBtn>().moneyPS = fx;
+        mc.WudiBtn = Part("WudiBtn", mc.AnchorBR);
+        mc.WudiBtn.AddComponent<cWudiBtn>().mTX = fx;
+        mc.FreezeBtn = Part("FreezeBtn", mc.AnchorBR);
+        cFreezrBtn freeze = mc.FreezeBtn.AddComponent<cFreezrBtn>();
+        freeze.freezeTX = fx;
+        freeze.TimeSeconds = 5;
+        freeze.mTX = Part("sky", ui);
+        freeze.mTX.AddComponent<UIPanel>();
+        mc.AtomBtn = Part("AtomBtn", mc.AnchorBR);
+        mc.AtomBtn.AddComponent<cAtomBtn>().pps = fx;
+        foreach (GameObject skill in new[] { mc.AddMoneybtn, mc.WudiBtn, mc.FreezeBtn, mc.AtomBtn })
+        {
+            skill.AddComponent<BoxCollider>();
+            MonoBehaviour b = skill.GetComponent<MonoBehaviour>();
+            Fill<UILabel>(b);
+            b.GetType().GetField("buyttip").SetValue(b, tip);
+            FieldInfo sprite = b.GetType().GetField("spirte");
+            if (sprite != null) sprite.SetValue(b, Part("spirte", skill));
+            if (sprite != null) ((GameObject)sprite.GetValue(b)).AddComponent<UISprite>();
+        }
         mc.viewPoint = Part("viewPoint", ui);
         mc.skipB = Part("skipB", ui);
         mc.coor2 = Engine.Prefab("coor2");
