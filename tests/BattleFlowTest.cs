@@ -62,4 +62,29 @@ public class BattleFlowTest : BattleTest
         Assert.Equal(9, GameManager.Instance.life);
         Assert.Equal(second, Assert.Single(GameManager.Instance.GetAllEnemies()));
     }
+
+    [Fact]
+    public void AGroupWaitsForTheOneBeforeAndAClearFieldAndAnImmediateOneStartsWithItsPredecessor()
+    {
+        enemy.GetComponent<EnemyData>().moveSpeed = 100;
+        level.enemyGroups.Add(Group("Group2", enemy));
+        level.enemyGroups.Add(Group("Group3", enemy));
+        EnemyGroupData[] groups = System.Array.ConvertAll(level.enemyGroups.ToArray(), g => g.GetComponent<EnemyGroupData>());
+        groups[0].directPos = EnemyGroupData.DirectPos.Row1;
+        groups[0].enemys.Add(enemy);
+        groups[0].enemyDelaySecond = 0.5f;
+        groups[1].directPos = EnemyGroupData.DirectPos.Row2;
+        groups[1].waitUntilClear = true;
+        groups[2].directPos = EnemyGroupData.DirectPos.Row4;
+        groups[2].validImmediately = true;
+        StartBattle();
+
+        Engine.Run(3.2f);
+        Assert.Equal(new[] { 1u, 1u }, GameManager.Instance.GetAllEnemies().ConvertAll(e => e.row).ToArray());
+        Assert.Equal(1, GameManager.Instance.curGroup);
+        GameManager.Instance.GetAllEnemies().ForEach(e => e.creatureData.curHp = 0);
+        Engine.Run(1.2f);
+        Assert.Equal(3, GameManager.Instance.curGroup);
+        Assert.Equal(new[] { 2u, 8u }, GameManager.Instance.GetAllEnemies().ConvertAll(e => e.row).ToArray());
+    }
 }
