@@ -9,7 +9,7 @@ namespace UnityEngine
 {
     /// <summary>
     /// Drives the scene one frame at a time: Start (before the first Update), FixedUpdate and physics
-    /// (Rigidbody velocity, trigger messages), Update, coroutines, LateUpdate, OnGUI, then the
+    /// (Rigidbody velocity, trigger messages), Update, coroutines, Start of what they made, LateUpdate, OnGUI, then the
     /// end-of-frame destruction and any requested level load.
     /// </summary>
     public static class Engine
@@ -38,8 +38,7 @@ namespace UnityEngine
             frameCount++;
             Time.Advance(deltaTime);
             if (onFrame != null) try { onFrame(); } catch (Exception e) { Fail(e); }
-            foreach (MonoBehaviour b in Behaviours())
-                if (!b.started && b.enabled && !b.destroyPending && !b.gameObject.destroyPending && b.live) { b.started = true; Call(b, "Start", null); }
+            StartPending();
             if (Time.deltaTime > 0)
             {
                 Each("FixedUpdate");
@@ -47,6 +46,7 @@ namespace UnityEngine
             }
             Each("Update");
             RunCoroutines();
+            StartPending();
             Each("LateUpdate");
             Each("OnGUI");
             FinishFrame();
@@ -103,6 +103,13 @@ namespace UnityEngine
         static MonoBehaviour[] Behaviours()
         {
             return Live().SelectMany(g => g.components.OfType<MonoBehaviour>()).ToArray();
+        }
+
+        /// <summary>Start of behaviours not started yet: at the frame's start, and again after Update for those made during it, as Unity does.</summary>
+        static void StartPending()
+        {
+            foreach (MonoBehaviour b in Behaviours())
+                if (!b.started && b.enabled && !b.destroyPending && !b.gameObject.destroyPending && b.live) { b.started = true; Call(b, "Start", null); }
         }
 
         static void Each(string message)
