@@ -46,16 +46,6 @@ public abstract class BattleTest : GameTest
         Engine.levelLoaded = name => { if (name == level.levelSceneName) BuildScene(); };
     }
 
-    /// <summary>A new object, under parent (a scene object or a prefab) on its layer.</summary>
-    protected static GameObject Part(string name, GameObject parent)
-    {
-        var go = new GameObject(name);
-        if (parent == null) return go;
-        go.layer = parent.layer;
-        go.transform.parent = parent.transform;
-        return go;
-    }
-
     /// <summary>Fills each empty public field of type T on c with a T on a child named after the field.</summary>
     protected static void Fill<T>(Component c) where T : Component
     {

@@ -17,14 +17,14 @@ public class FactoryLockTests : GameTest
         skillLockManger m = go.AddComponent<skillLockManger>();
         m.tipsPanel = new GameObject("tipsPanel");
         m.tipsPanel.SetActive(false);
-        m.confirmB = TechnologyTests.Child("confirm", m.tipsPanel);
-        m.cancelB = TechnologyTests.Child("cancel", m.tipsPanel);
-        TechnologyTests.Child("baoyuebt", m.tipsPanel).AddComponent<tBaoyuebt>().tippanel = m.tipsPanel;
+        m.confirmB = Part("confirm", m.tipsPanel);
+        m.cancelB = Part("cancel", m.tipsPanel);
+        Part("baoyuebt", m.tipsPanel).AddComponent<tBaoyuebt>().tippanel = m.tipsPanel;
         var tip = new Dictionary<string, object> { { "tipsPanel", m.tipsPanel } };
         foreach (string name in new[] { "label500", "label250", "labelwudi", "labelStar", "labelLack", "spriteD" })
-            tip[name] = TechnologyTests.Child(name, m.tipsPanel);
+            tip[name] = Part(name, m.tipsPanel);
         foreach (string name in new[] { "baoyue", "labelD", "labelusdRMB" })
-            tip[name] = TechnologyTests.Child(name, m.tipsPanel).AddComponent<UILabel>();
+            tip[name] = Part(name, m.tipsPanel).AddComponent<UILabel>();
         m.boomLockB = Lock<boomLockBtn>(tip);
         m.freezeLockB = Lock<freezeLockBtn>(tip);
         m.wudiLockB = Lock<wudiLockBtn>(tip);
@@ -128,7 +128,7 @@ public class FactoryLockTests : GameTest
         var go = new GameObject("tipBaoyue");
         go.SetActive(false);
         tTipBaoyue tip = go.AddComponent<tTipBaoyue>();
-        tip.baoyue = TechnologyTests.Child("baoyue", go);
+        tip.baoyue = Part("baoyue", go);
         tip.baoyue.AddComponent<UIPanel>().alpha = 1;
         tip.baoyue.transform.localPosition = new Vector3(0, 50, 0);
         GameManager.Instance.showBaoyue = 3;

@@ -57,6 +57,19 @@ public abstract class GameTest : IDisposable
     /// </summary>
     protected static GameObject BuildGlobals() { return Program.BuildGlobals(); }
 
+    /// <summary>A new object, under parent (a scene object or a prefab) on its layer.</summary>
+    protected internal static GameObject Part(string name, GameObject parent)
+    {
+        var go = new GameObject(name);
+        if (parent == null) return go;
+        go.layer = parent.layer;
+        go.transform.parent = parent.transform;
+        return go;
+    }
+
+    /// <summary>A new object under parent, carrying a new T.</summary>
+    protected internal static T Part<T>(string name, GameObject parent) where T : Component { return Part(name, parent).AddComponent<T>(); }
+
     /// <summary>Opens the game's console (the backquote key) and runs one frame.</summary>
     protected static void OpenConsole()
     {

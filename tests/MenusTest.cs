@@ -19,15 +19,6 @@ public class MenusTest : GameTest
         Engine.Run(0.06f);
     }
 
-    /// <summary>A child of a prefab (or scene object), with a component when one is asked for.</summary>
-    internal static GameObject Part(GameObject parent, string name)
-    {
-        var go = new GameObject(name);
-        go.transform.parent = parent.transform;
-        return go;
-    }
-    internal static T Part<T>(GameObject parent, string name) where T : Component { return Part(parent, name).AddComponent<T>(); }
-
     /// <summary>The shown (active) instance of a Resources panel.</summary>
     internal static GameObject Shown(string panel) { return GameObject.Find(panel + "(Clone)"); }
     internal static void Click(string panel, string button) { Shown(panel).transform.Find(button).gameObject.SendMessage("OnClick"); }
@@ -48,7 +39,7 @@ public class MenusTest : GameTest
         Assert.False(start.activeSelf);
         Assert.False(chapters.activeSelf);
 
-        Part<CCloseBtn>(Shown("KeJi"), "close").closeScene = "";
+        Part<CCloseBtn>("close", Shown("KeJi")).closeScene = "";
         Shown("KeJi").transform.Find("close").gameObject.SendMessage("OnClick");
         Assert.Null(Shown("KeJi"));
         Assert.Same(chapters, Shown("MainLevelSelect"));
@@ -73,16 +64,16 @@ public class MenusTest : GameTest
     {
         GameObject p = Engine.Prefab("StartPanel");
         CStartScene menu = p.AddComponent<CStartScene>();
-        menu.linkBtn = Part(p, "link");
-        menu.startGameBtn = Part(p, "start");
-        menu.zhanfanyingBtn = Part(p, "zhanfanying");
-        menu.kejiBtn = Part(p, "keji");
-        menu.shangdianBtn = Part(p, "shangdian");
-        menu.helpBtn = Part(p, "help");
-        menu.aboutBtn = Part(p, "about");
-        menu.abouttip = Part(p, "abouttip");
-        menu.confirmBtn = Part(menu.abouttip, "confirm");
-        menu.quitBtn = Part(p, "quit");
+        menu.linkBtn = Part("link", p);
+        menu.startGameBtn = Part("start", p);
+        menu.zhanfanyingBtn = Part("zhanfanying", p);
+        menu.kejiBtn = Part("keji", p);
+        menu.shangdianBtn = Part("shangdian", p);
+        menu.helpBtn = Part("help", p);
+        menu.aboutBtn = Part("about", p);
+        menu.abouttip = Part("abouttip", p);
+        menu.confirmBtn = Part("confirm", menu.abouttip);
+        menu.quitBtn = Part("quit", p);
         menu.abouttip.SetActive(false);
         Resources.Register("StartPanel", p);
         Boot();
@@ -107,17 +98,17 @@ public class MenusTest : GameTest
     {
         GameObject p = Engine.Prefab("MainLevelSelect");
         MainLevelSelect m = p.AddComponent<MainLevelSelect>();
-        m.closeBtn = Part(p, "close");
-        m.preBtn = Part(p, "pre");
-        m.nextBtn = Part(p, "next");
-        m.diff0Btn = Part(p, "diff0");
-        m.diff1Btn = Part(p, "diff1");
-        m.diff2Btn = Part(p, "diff2");
-        m.curMainLevel = Part(p, "card");
-        m.mainlevelName = Part<UILabel>(p, "name");
-        m.sublevelNum = Part<UILabel>(p, "num");
-        m.mainLevelImg = Part<UISprite>(p, "img");
-        m.lockImg = Part<UISprite>(p, "lock");
+        m.closeBtn = Part("close", p);
+        m.preBtn = Part("pre", p);
+        m.nextBtn = Part("next", p);
+        m.diff0Btn = Part("diff0", p);
+        m.diff1Btn = Part("diff1", p);
+        m.diff2Btn = Part("diff2", p);
+        m.curMainLevel = Part("card", p);
+        m.mainlevelName = Part<UILabel>("name", p);
+        m.sublevelNum = Part<UILabel>("num", p);
+        m.mainLevelImg = Part<UISprite>("img", p);
+        m.lockImg = Part<UISprite>("lock", p);
         Resources.Register("MainLevelSelect", p);
         Boot();
         Globals.OnShowPanel("MainLevelSelect", false);
@@ -167,14 +158,14 @@ public class MenusTest : GameTest
     {
         GameObject p = Engine.Prefab("SublevelSelect");
         SublevelSelectScene list = p.AddComponent<SublevelSelectScene>();
-        SelectSublevelBtn cell = Part<SelectSublevelBtn>(Part(p, "grid"), "cell");
-        cell.levelName = Part<UILabel>(cell.gameObject, "name");
-        cell.groupNum = Part<UILabel>(cell.gameObject, "waves");
-        cell.diff = Part<UISprite>(cell.gameObject, "diff");
-        cell.star = Part<UISprite>(cell.gameObject, "star");
-        cell.locked = Part<UISprite>(cell.gameObject, "lock");
+        SelectSublevelBtn cell = Part<SelectSublevelBtn>("cell", Part("grid", p));
+        cell.levelName = Part<UILabel>("name", cell.gameObject);
+        cell.groupNum = Part<UILabel>("waves", cell.gameObject);
+        cell.diff = Part<UISprite>("diff", cell.gameObject);
+        cell.star = Part<UISprite>("star", cell.gameObject);
+        cell.locked = Part<UISprite>("lock", cell.gameObject);
         list.sublevelCellPrefab = cell.gameObject;
-        list.pages = new System.Collections.Generic.List<UISprite> { Part<UISprite>(p, "page0"), Part<UISprite>(p, "page1") };
+        list.pages = new System.Collections.Generic.List<UISprite> { Part<UISprite>("page0", p), Part<UISprite>("page1", p) };
         Resources.Register("SublevelSelect", p);
         Boot();
         Level(0, 0).enemyGroups.AddRange(new GameObject[2]);
@@ -211,26 +202,26 @@ public class MenusTest : GameTest
     {
         GameObject p = Engine.Prefab("ResultPanel");
         cResultScene r = p.AddComponent<cResultScene>();
-        r.resultPanel = Part(p, "result");
-        r.upgradePanel = Part(p, "upgrade");
+        r.resultPanel = Part("result", p);
+        r.upgradePanel = Part("upgrade", p);
         UpgradeScene up = r.upgradePanel.AddComponent<UpgradeScene>();
-        up.preDiff = Part(r.upgradePanel, "pre");
-        up.lastDiff = Part(r.upgradePanel, "last");
-        up.confirmBtn = Part<UIButton>(r.upgradePanel, "confirm");
-        up.diffLabel = Part<UILabel>(r.upgradePanel, "label");
-        up.diffImg = Part<UISprite>(r.upgradePanel, "img");
-        r.success = Part(p, "success");
-        r.fail = Part(p, "fail");
-        r.levelName = Part<UILabel>(p, "name");
-        r.levelStar = Part<UISprite>(p, "star");
-        r.levelProcess = Part<UILabel>(p, "waves");
-        foreach (string b in new[] { "next", "select", "retry", "shop", "keji" }) Part(p, b);
+        up.preDiff = Part("pre", r.upgradePanel);
+        up.lastDiff = Part("last", r.upgradePanel);
+        up.confirmBtn = Part<UIButton>("confirm", r.upgradePanel);
+        up.diffLabel = Part<UILabel>("label", r.upgradePanel);
+        up.diffImg = Part<UISprite>("img", r.upgradePanel);
+        r.success = Part("success", p);
+        r.fail = Part("fail", p);
+        r.levelName = Part<UILabel>("name", p);
+        r.levelStar = Part<UISprite>("star", p);
+        r.levelProcess = Part<UILabel>("waves", p);
+        foreach (string b in new[] { "next", "select", "retry", "shop", "keji" }) Part(b, p);
         r.nextLevelBtn = p.transform.Find("next").gameObject;
         r.selectLevelBtn = p.transform.Find("select").gameObject;
         r.retryBtn = p.transform.Find("retry").gameObject;
         r.shopBtn = p.transform.Find("shop").gameObject;
         r.kejiBtn = p.transform.Find("keji").gameObject;
-        r.stars = Enumerable.Range(0, 6).Select(i => Part<UISprite>(p, "star" + i)).ToList();
+        r.stars = Enumerable.Range(0, 6).Select(i => Part<UISprite>("star" + i, p)).ToList();
         foreach (UISprite s in r.stars) s.gameObject.SetActive(false);
         Resources.Register("ResultPanel", p);
         Boot();

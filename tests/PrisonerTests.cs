@@ -6,11 +6,11 @@ using Xunit;
 
 public class PrisonerTests : GameTest
 {
-    static UILabel Label(string name, GameObject parent) { return TechnologyTests.Child(name, parent).AddComponent<UILabel>(); }
+    static UILabel Label(string name, GameObject parent) { return Part(name, parent).AddComponent<UILabel>(); }
 
     static MovieClip Clip(string name, GameObject parent, int frames)
     {
-        GameObject go = TechnologyTests.Child(name, parent);
+        GameObject go = Part(name, parent);
         go.AddComponent<UISprite>();
         MovieClip clip = go.AddComponent<MovieClip>();
         for (int i = 0; i < frames; i++) clip.frames.Add(name + i);
@@ -28,7 +28,7 @@ public class PrisonerTests : GameTest
         list.prisoners = new List<PrisonerData>();
         for (int id = 1; id <= 2; id++)
         {
-            PrisonerData p = TechnologyTests.Child("Prisoner" + id, list.gameObject).AddComponent<PrisonerData>();
+            PrisonerData p = Part("Prisoner" + id, list.gameObject).AddComponent<PrisonerData>();
             p.prisonerID = id;
             p.prisonerName = "囚犯" + id;
             p.prisonerSpriteName = "qf" + id;
@@ -52,15 +52,15 @@ public class PrisonerTests : GameTest
         var go = new GameObject("Zhanfanying");
         go.SetActive(false);
         PrisonerScene s = go.AddComponent<PrisonerScene>();
-        s.prisonerHead = TechnologyTests.Child("head", go).AddComponent<UISprite>();
+        s.prisonerHead = Part("head", go).AddComponent<UISprite>();
         s.prisonerName = Label("name", go);
         s.prisonerNum = Label("num", go);
-        s.btnGanhua = TechnologyTests.Child("btnGanhua", go);
-        s.btnXunjie = TechnologyTests.Child("btnXunjie", go);
-        s.btnClose = TechnologyTests.Child("btnClose", go);
+        s.btnGanhua = Part("btnGanhua", go);
+        s.btnXunjie = Part("btnXunjie", go);
+        s.btnClose = Part("btnClose", go);
         s.resultContent = Label("result", go);
         s.ganhuaAnimator = Clip("ganhua", go, 12);
-        UISprite heart = TechnologyTests.Child("heart", go).AddComponent<UISprite>();
+        UISprite heart = Part("heart", go).AddComponent<UISprite>();
         heart.gameObject.AddComponent<CRandomUp>();
         heart.gameObject.SetActive(false);
         s.ganhuaHearts = new List<UISprite> { heart };
@@ -70,13 +70,13 @@ public class PrisonerTests : GameTest
         s.ganhuaCost = Label("ganhuaCost", go);
         s.xunjieCost = Label("xunjieCost", go);
         s.gainContent = Label("gain", go).gameObject;
-        GameObject tip = TechnologyTests.Child("notEnoughDiamondTip", go);
+        GameObject tip = Part("notEnoughDiamondTip", go);
         tip.SetActive(false);
         s.notEnoughDiamondTip = tip.AddComponent<CNotEnoughDiamondTip>();
         s.notEnoughDiamondTip.content = Label("content", tip);
         s.notEnoughDiamondTip.content.text = "钻石不足，无法#n";
-        s.notEnoughDiamondTip.confirmBtn = TechnologyTests.Child("confirm", tip);
-        s.notEnoughDiamondTip.cancelBtn = TechnologyTests.Child("cancel", tip);
+        s.notEnoughDiamondTip.confirmBtn = Part("confirm", tip);
+        s.notEnoughDiamondTip.cancelBtn = Part("cancel", tip);
         go.SetActive(true);
         return s;
     }

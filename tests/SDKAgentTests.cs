@@ -14,13 +14,6 @@ public class SDKAgentTests : GameTest
         Engine.Step();
     }
 
-    static T Add<T>(string name, Transform parent = null) where T : Component
-    {
-        var go = new GameObject(name);
-        if (parent != null) go.transform.parent = parent;
-        return go.AddComponent<T>();
-    }
-
     [Fact]
     public void OncePackageGrantsFifteenDiamondsOnlyWhenPaidAndThenFadesAway()
     {
@@ -55,7 +48,7 @@ public class SDKAgentTests : GameTest
         GameManager.Instance.MallPay(GameManager.PayMode.ANDROID_MM);
         Globals.bIsUseRMB = true;
         GameManager.Instance.whichSkillWindowToShow = 8;
-        BuyTipConfirmOrCancel confirm = Add<BuyTipConfirmOrCancel>("confirm");
+        BuyTipConfirmOrCancel confirm = Part<BuyTipConfirmOrCancel>("confirm", null);
         confirm.confirmOrCancel = 1;
         confirm.buyttip = new GameObject("buyttip");
         confirm.gameObject.SendMessage("OnClick");
@@ -99,11 +92,11 @@ public class SDKAgentTests : GameTest
         Boot();
         GameObject tip = new GameObject("tip");
         tip.SetActive(false);
-        ShareSinaWeibo share = Add<ShareSinaWeibo>("share");
+        ShareSinaWeibo share = Part<ShareSinaWeibo>("share", null);
         share.tip = tip;
-        WeiboConfirm confirm = Add<WeiboConfirm>("confirm", tip.transform);
+        WeiboConfirm confirm = Part<WeiboConfirm>("confirm", tip);
         confirm.tip = tip;
-        confirm.label = Add<UILabel>("input", tip.transform);
+        confirm.label = Part<UILabel>("input", tip);
 
         share.gameObject.SendMessage("OnClick");
         Assert.True(tip.activeSelf);

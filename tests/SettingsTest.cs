@@ -15,11 +15,11 @@ public class SettingsTest : GameTest
         BuildGlobals();
         Engine.Step();
         GameObject ui = new GameObject("soundsUI");
-        soundBtn sound = Part<soundBtn>(ui, "sound");
+        soundBtn sound = Part<soundBtn>("sound", ui);
         sound.sp = sound.gameObject.AddComponent<UISprite>();
-        bgdBtn music = Part<bgdBtn>(ui, "music");
+        bgdBtn music = Part<bgdBtn>("music", ui);
         music.sp = music.gameObject.AddComponent<UISprite>();
-        Part<closeMBtn>(ui, "close").soundsUI = ui;
+        Part<closeMBtn>("close", ui).soundsUI = ui;
         ui.SetActive(false);
         SheZhiBtn settings = new GameObject("shezhi").AddComponent<SheZhiBtn>();
         settings.soundsUI = ui;
@@ -53,9 +53,9 @@ public class SettingsTest : GameTest
     public void EachHelpTabShowsItsPageAndHighlightsOnlyItselfCloseHidesTheHelp()
     {
         GameObject p = Engine.Prefab("BangZhu");
-        HelpButton[] tabs = Enumerable.Range(0, 5).Select(i => Part<HelpButton>(p, "tab" + i)).ToArray();
+        HelpButton[] tabs = Enumerable.Range(0, 5).Select(i => Part<HelpButton>("tab" + i, p)).ToArray();
         UISprite[] sprites = tabs.Select(t => t.gameObject.AddComponent<UISprite>()).ToArray();
-        GameObject[] pages = Enumerable.Range(0, 5).Select(i => Part(p, "page" + i)).ToArray();
+        GameObject[] pages = Enumerable.Range(0, 5).Select(i => Part("page" + i, p)).ToArray();
         for (int i = 0; i < 5; i++)
         {
             HelpButton t = tabs[i];
@@ -63,7 +63,7 @@ public class SettingsTest : GameTest
             t.bt_youxicaozuo = sprites[0]; t.bt_guankanandu = sprites[1]; t.bt_huangjinta = sprites[2]; t.bt_keji = sprites[3]; t.bt_zhanfan = sprites[4];
             t.dis_youxicaozuo = pages[0]; t.dis_guankadnandu = pages[1]; t.dis_huangjinta = pages[2]; t.dis_keji = pages[3]; t.dis_zhanfan = pages[4];
         }
-        Part<HelpButtonClose>(p, "close").closeScene = "";
+        Part<HelpButtonClose>("close", p).closeScene = "";
         Resources.Register("BangZhu", p);
         Boot();
         Globals.OnShowPanel("BangZhu", false);
@@ -93,8 +93,8 @@ public class SettingsTest : GameTest
     public void EscapeOpensTheQuitDialogPausedCancelResumesEnterQuits()
     {
         GameObject quit = Engine.Prefab("UIQuit");
-        Part<QuitCancel>(quit, "cancel");
-        Part<QuitEnter>(quit, "enter");
+        Part<QuitCancel>("cancel", quit);
+        Part<QuitEnter>("enter", quit);
         Resources.Register("UIQuit", quit);
         BuildGlobals();
         Engine.Step();

@@ -6,13 +6,6 @@ public class TechnologyTests : GameTest
 {
     internal static UILabel Label(string name) { return new GameObject(name).AddComponent<UILabel>(); }
 
-    internal static GameObject Child(string name, GameObject parent)
-    {
-        var go = new GameObject(name);
-        go.transform.parent = parent.transform;
-        return go;
-    }
-
     /// <summary>What the KeJi panel prefab holds: the rise button with its labels, effect clip, guide and star tip.</summary>
     internal static tRiseTButton BuildKeJi()
     {
@@ -36,15 +29,15 @@ public class TechnologyTests : GameTest
         b.yd.SetActive(false);
         b.tippanel = new GameObject("tippanel");
         b.tippanel.SetActive(false);
-        b.confirmBtn = Child("confirmBtn", b.tippanel);
-        b.cancelBtn = Child("cancelBtn", b.tippanel);
-        b.labelStar = Child("labelStar", b.tippanel);
-        b.labelFreeze = Child("labelFreeze", b.tippanel);
-        b.labelBoom = Child("labelBoom", b.tippanel);
-        b.labelWudi = Child("labelWudi", b.tippanel);
-        b.labelLack = Child("labelLack", b.tippanel);
-        b.spriteDiamond = Child("spriteDiamond", b.tippanel);
-        b.labelUseRMB = Child("labelUseRMB", b.tippanel).AddComponent<UILabel>();
+        b.confirmBtn = Part("confirmBtn", b.tippanel);
+        b.cancelBtn = Part("cancelBtn", b.tippanel);
+        b.labelStar = Part("labelStar", b.tippanel);
+        b.labelFreeze = Part("labelFreeze", b.tippanel);
+        b.labelBoom = Part("labelBoom", b.tippanel);
+        b.labelWudi = Part("labelWudi", b.tippanel);
+        b.labelLack = Part("labelLack", b.tippanel);
+        b.spriteDiamond = Part("spriteDiamond", b.tippanel);
+        b.labelUseRMB = Part("labelUseRMB", b.tippanel).AddComponent<UILabel>();
         go.SetActive(true);
         return b;
     }
