@@ -99,6 +99,7 @@ public class AudioManager : MonoBehaviour
 		if (audioSource.isPlaying && audioCount >= MaxAudioSource)             //例子 有3个音效发声一段时间才能 发出第四个
             return;
 
+		if (!audioSource.isPlaying) audioCount = 0;
 		audioCount++;
 		// Plays through reference.audio, while the playing check reads the cached audioSource.
 		reference.audio.PlayOneShot(clip);

@@ -27,12 +27,15 @@ public class CNotEnoughDiamondTip : MonoBehaviour {
         gameObject.SetActive(false);
     }
 
+    string rawText;
+
     /// <summary>
-    /// Replaces every occurrence of sTag, so a repeat call with the same tag changes nothing unless
-    /// sReplace contains it.
+    /// Replaces every occurrence of sTag in the label's original text, so each call fills the tag
+    /// afresh.
     /// </summary>
     public void ReplaceTag(string sTag, string sReplace) {
-        content.text = content.text.Replace(sTag, sReplace);
+        if (rawText == null) rawText = content.text;
+        content.text = rawText.Replace(sTag, sReplace);
     }
 
 	// Update is called once per frame

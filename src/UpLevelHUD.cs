@@ -19,12 +19,12 @@ public class UpLevelHUD : MonoBehaviour {
 	void Start () {
         // This uses the inspector-assigned gameController, because the Find below only runs when a
         // target exists.
+        mTrans = transform;
         if (target == null)
         {
             gameController.ulHUD.SetActive(false);
             return;
         }
-        mTrans = transform;
 
         gameController = GameObject.Find("MainController").GetComponent<cMainController>();
 	    mGameCam = NGUITools.FindCameraForLayer(target.gameObject.layer);

@@ -44,9 +44,8 @@ public class addBoomBtn : MonoBehaviour {
             {
                 // Elapsed time since the last claim or reset.
                 ts = System.DateTime.Now - System.DateTime.FromFileTime(GameDataManager.Instance().OnGetLongValue("DataKey_BoomStartTime"));
-                // Becomes claimable again only after a full day has passed, even though the label
-                // counts down from 8 hours.
-                if (ts.Days >= 1)
+                // Becomes claimable again when the label's 8-hour countdown ends.
+                if (ts.TotalHours >= 8)
                 {
                     GameDataManager.Instance().OnSetValue("DataKey_BoomStartTime", DateTime.Now.ToFileTime());
                     GameDataManager.Instance().OnSetValue("DataKey_BoomCanRec", true);

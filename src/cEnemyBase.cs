@@ -66,19 +66,18 @@ public class cEnemyBase : cCreatureBase {
 			
 		}
 		target = bestTarget;
-		foreach (Transform firePoint in firePoints){
-			if(target != null && firePoint != null){
-				targetDir = target.position-firePoint.position;
-			
-			    // Elapsed time is truncated to whole seconds, so attackSepTime works in
-			    // whole-second steps. For example, 1.9 s counts as 1.
-			    shootTimeLeft = (int)(Time.time - startTime);
-			    if( shootTimeLeft >= attackSepTime){
-				    fire (firePoint);
-				    startTime = Time.time;
-                    shootTimeLeft = 0;
-			    }
+		// Elapsed time is truncated to whole seconds, so attackSepTime works in
+		// whole-second steps. For example, 1.9 s counts as 1.
+		shootTimeLeft = (int)(Time.time - startTime);
+		if(target != null && shootTimeLeft >= attackSepTime){
+			foreach (Transform firePoint in firePoints){
+				if(firePoint != null){
+					targetDir = target.position-firePoint.position;
+					fire (firePoint);
+				}
 			}
+			startTime = Time.time;
+			shootTimeLeft = 0;
 		}
 	}
 	

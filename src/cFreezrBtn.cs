@@ -167,14 +167,11 @@ public class cFreezrBtn : MonoBehaviour {
     // Update is called once per frame
     void Update()
     {
-        // This runs before the pause check, so the sky keeps brightening while paused. Alpha is 6
+        // The fade reads TimeLeft, which the cooldown block below advances. Alpha is 6
         // times the elapsed fraction, so it reaches 1 after a sixth of the cooldown; for example,
         // 1 of 6 seconds gives 1.
         if (TimeLeft <= 0.85f * TimeSeconds)
         { 
-            // Together with the increment in the cooldown block, TimeLeft grows twice per frame
-            // until 85% of the cooldown, so the cooldown finishes early.
-            TimeLeft += Time.deltaTime;
             //当天空亮的时候，天空透明度取6倍时间
             txPan.alpha = (TimeLeft / TimeSeconds) * 6;
         }

@@ -61,17 +61,9 @@ public class cTowerButton : MonoBehaviour {
         if(gameController.isYDING) isClick = true;
 
 
-        if (Globals.mDataCenter.IsTowerUiSelected)
-        {
-            Globals.mDataCenter.IsTowerUiSelected = false;
-        }
-        else
-        {
-            Globals.mDataCenter.IsTowerUiSelected = true;
-        }
-        
         //当塔按钮事件被使用时
         mSelected = !mSelected;
+        Globals.mDataCenter.IsTowerUiSelected = mSelected;
         gameController.SetCreateSoldier(mSelected ? this : null);
 
     }

@@ -71,6 +71,19 @@ public class BattleCombatTest : BattleTest
     }
 
     [Fact]
+    public void AnEnemyFiresFromEveryFirePointEachInterval()
+    {
+        enemy.GetComponent<EnemyData>().damage = 30;
+        Part("fp", enemy.GetComponent<EnemyData>().contentPrefab);
+        StartBattle();
+        cTowerBase target = Build(0, 0, 0);
+        Spawn(enemy, 0, 0);
+        Assert.Equal(70, target.creatureData.curHp);
+        Engine.Run(1.1f);
+        Assert.Equal(40, target.creatureData.curHp);
+    }
+
+    [Fact]
     public void TheTwoLineBossWalksTwelveShootsTheTowersAndDies()
     {
         GameObject boss = Creature<EnemyData, CBossTwoLine>("Boss", 150, 20);

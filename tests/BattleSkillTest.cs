@@ -52,10 +52,15 @@ public class BattleSkillTest : BattleTest
         Assert.True(mc.FreezeBtn.GetComponent<cFreezrBtn>().mTX.GetComponent<UIPanel>().enabled);
         float z = walker.transform.position.z;
 
-        Engine.Run(4.8f);
+        Engine.Run(3);
+        mc.FreezeBtn.SendMessage("OnClick");
+        Assert.Equal(2, gm.FreezeNum);
+        Engine.Run(1.8f);
         Assert.Equal(z, walker.transform.position.z);
         Engine.Run(0.4f);
         Assert.True(walker.transform.position.z > z);
+        mc.FreezeBtn.SendMessage("OnClick");
+        Assert.Equal(1, gm.FreezeNum);
     }
 
     [Fact]
@@ -125,7 +130,7 @@ public class BattleSkillTest : BattleTest
     }
 
     [Fact]
-    public void AFactoryClaimAddsOneChargeAndRearmsAfterADay()
+    public void AFactoryClaimAddsOneChargeAndRearmsWhenItsEightHourCountdownEnds()
     {
         foreach (Type t in new[] { typeof(addBoomBtn), typeof(addFreezeBtn), typeof(addWudiBtn) })
         {
@@ -147,7 +152,10 @@ public class BattleSkillTest : BattleTest
             Assert.Equal(4, count.GetValue(gm));
             Assert.Equal("冷却中8小时", ((UILabel)t.GetField("labal").GetValue(claim)).text);
 
-            GameDataManager.Instance().OnSetValue("DataKey_" + skill + "StartTime", DateTime.Now.AddHours(-25).ToFileTime());
+            GameDataManager.Instance().OnSetValue("DataKey_" + skill + "StartTime", DateTime.Now.AddHours(-7.5).ToFileTime());
+            Engine.Step();
+            Assert.False(GameDataManager.Instance().OnGetBoolValue("DataKey_" + skill + "CanRec"));
+            GameDataManager.Instance().OnSetValue("DataKey_" + skill + "StartTime", DateTime.Now.AddHours(-8).ToFileTime());
             Engine.Step();
             Assert.True(GameDataManager.Instance().OnGetBoolValue("DataKey_" + skill + "CanRec"));
             Assert.True(((GameObject)t.GetField("lqSprite").GetValue(claim)).activeSelf);

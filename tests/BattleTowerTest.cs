@@ -54,10 +54,14 @@ public class BattleTowerTest : BattleTest
         GameObject better = Creature<SoldierData, cTower>("Tower02", 200, 60);
         better.GetComponent<SoldierData>().sellPrice = 120;
         tower.GetComponent<SoldierData>().levelUpTarget = better;
+        level.validBuildings.Add(better);
         StartBattle();
         cTowerBase first = Build(0, 0, 0);
         UpLevelHUD hud = mc.ulHUD.GetComponent<UpLevelHUD>();
         propBand band = mc.propB.GetComponent<propBand>();
+        // Picking one type, then another, then cancelling that leaves nothing picked.
+        foreach (int slot in new[] { 0, 1, 1 }) slots[slot].SendMessage("OnClick");
+        Assert.False(Globals.mDataCenter.IsTowerUiSelected);
 
         first.gameObject.SendMessage("OnMouseDown");
         Engine.Step();
@@ -92,5 +96,17 @@ public class BattleTowerTest : BattleTest
         Assert.Empty(GameManager.Instance.GetAllTowers());
         Assert.True(second == null);
         Assert.True(Tile(0, 0).curBuilding == null);
+    }
+
+    [Fact]
+    public void AnUpgradePanelActiveAtSceneStartFollowsTheFirstClickedTower()
+    {
+        var load = Engine.levelLoaded;
+        Engine.levelLoaded = name => { load(name); if (mc != null) mc.ulHUD.SetActive(true); };
+        StartBattle();
+        Assert.False(mc.ulHUD.activeSelf);
+        Build(0, 0, 0).gameObject.SendMessage("OnMouseDown");
+        Engine.Step();
+        Assert.Equal("Tower01", mc.propB.GetComponent<propBand>().type.text);
     }
 }

@@ -184,6 +184,7 @@ public class PrisonerTests : GameTest
 
         s.btnXunjie.SendMessage("OnClick");
         Assert.True(tip.gameObject.activeSelf);
+        Assert.Equal("钻石不足，无法训诫", tip.content.text);
         Assert.False(s.xunJieAnimators[0].gameObject.activeSelf);
         tip.cancelBtn.SendMessage("OnClick");
         Assert.False(tip.gameObject.activeSelf);

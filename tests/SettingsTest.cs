@@ -145,7 +145,8 @@ public class SettingsTest : GameTest
         Engine.Run(1.1f);
         Assert.Same(BgmManager.ZYY, Music().clip);
         AudioManager.Play2D(AudioManager.GH);
-        Assert.Same(AudioManager.GH, Sounds().played.Last());
+        AudioManager.Play2D(AudioManager.KP);
+        Assert.Equal(new[] { AudioManager.GH, AudioManager.KP }, Sounds().played.Skip(3));
 
         BgmManager.PlayBGM(BgmManager.ZDYY);
         Engine.Run(3);
