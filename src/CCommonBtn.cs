@@ -27,9 +27,13 @@ public class CCommonBtn : MonoBehaviour
             Drag(delta);
         }
     }
-    void OnPress()
+    void OnPress(bool isPressed)
     {
-        if (Press != null)
+        if (!isPressed)
+        {
+            OnRelease();
+        }
+        else if (Press != null)
         {
             Press();
         }

@@ -81,11 +81,7 @@ class GameDefs
 	public const string DataKey_SkipZiyuanbao2 = "DataKey_SkipZiyuanbao2";
 	public const string DataKey_SkipWudi1 = "DataKey_SkipWudi1";
 	public const string DataKey_SkipWudi2 = "DataKey_SkipWudi2";
-	/// <summary>
-	/// This shares its string with DataKey_SkipWudi2, so both constants read and write the same
-	/// saved flag.
-	/// </summary>
-	public const string DataKey_Freeze1 = "DataKey_SkipWudi2";
+	public const string DataKey_Freeze1 = "DataKey_Freeze1";
 	public const string DataKey_Freeze2 = "DataKey_Freeze2";
 	public const string DataKey_SkipBoom1 = "DataKey_SkipBoom1";
 	public const string DataKey_SkipBoom2 = "DataKey_SkipBoom2";

@@ -21,9 +21,8 @@ public class InstancePool {
     //获取实例
     public GameObject GetInstance(GameObject go) {
 
-        // The key is the runtime type of the GameObject, so every pooled object shares one queue
-        // regardless of prefab.
-        string key = go.GetType().FullName.ToString();
+        // The key is the prefab's name, which its instances carry with "(Clone)" added.
+        string key = go.name.Replace("(Clone)", "");
 
         if (!dObjects.ContainsKey(key)) {
             dObjects.Add(key, new Queue<object>());
@@ -39,7 +38,7 @@ public class InstancePool {
     }
 
     public void ReturnInstance(GameObject go) {
-        string key = go.GetType().FullName.ToString();
+        string key = go.name.Replace("(Clone)", "");
 
         if (!dObjects.ContainsKey(key)) {
             dObjects.Add(key, new Queue<object>());

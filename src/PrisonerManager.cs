@@ -11,6 +11,10 @@ public class PrisonerManager : MonoBehaviour {
 	
 	// Use this for initialization
 	void Start () {
+		// The lists are static, so a later load of this scene starts them afresh.
+		staticPrisoners.Clear();
+		storedPrisoners.Clear();
+		storedID.Clear();
 		
 		string prisonerString = GameDataManager.Instance().OnGetStringValue("Prisoners");
 		

@@ -42,7 +42,7 @@ public class PrisonerScene : MonoBehaviour {
 	private float fSubHandDeltaTime = 0.0f;
 	private float fSepHandDeltaTime = 0.03f;
 	private bool bShakePlus = false;
-	private bool bFirstShake = false;
+	private bool bFirstShake = true;
 	private int iHandFrame = 1;
 	
 	private float rawX = 0;
@@ -296,7 +296,7 @@ public class PrisonerScene : MonoBehaviour {
 		}
 		rawPos = Vector3.zero;
 		fDeltaTime = 0.0f;
-		bFirstShake = false;
+		bFirstShake = true;
 		fSepDeltaTime = 0.06f;
 		fSubDeltaTime = 0.0f;
         prisonerHead.color = Color.white;
@@ -336,7 +336,7 @@ public class PrisonerScene : MonoBehaviour {
 			int iTemp = 1;
 			if(bFirstShake){
 				iTemp =  bShakePlus ? 1 : - 1;
-				bFirstShake = true;
+				bFirstShake = false;
 			}else{
 				iTemp =  bShakePlus ? 2 : - 2;
 			}

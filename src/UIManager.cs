@@ -106,7 +106,7 @@ public class UIManager : MonoBehaviour
         else
         {
             //激活panel
-            if (curPanel != null)
+            if (curPanel != null && curPanel != go)
             {
                 //暂存上一个
                 curPanel.SetActive(false);

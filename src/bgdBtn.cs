@@ -6,8 +6,9 @@ public class bgdBtn : MonoBehaviour {
     public UISprite sp;
     
 	void Start () {
-        // On start, the current isDown is written over the stored music setting.
-        GameDataManager.Instance().OnSetValue("DataKey_BGM", isDown);
+        // On start, the stored music setting is read back and applied.
+        isDown = GameDataManager.Instance().OnGetBoolValue("DataKey_BGM");
+        BgmManager.Mute(isDown);
         Debug.Log("bgdBtn>>>>>>" + isDown);
  
 	}

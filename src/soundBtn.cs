@@ -9,8 +9,9 @@ public class soundBtn : MonoBehaviour {
 	
 	public UISprite sp;
 	void Start () {
-		// Overwrites the saved value with false on every start, so sound always begins unmuted.
-		GameDataManager.Instance().OnSetValue("DataKey_Sounds",isDown);
+		// Reads the saved value back and applies it.
+		isDown = GameDataManager.Instance().OnGetBoolValue("DataKey_Sounds");
+		AudioManager.Mute(isDown);
 	}
 	
 	void OnClick(){

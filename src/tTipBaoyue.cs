@@ -52,6 +52,7 @@ public class tTipBaoyue : MonoBehaviour
 			return;
 
 		baoyue.GetComponent<UIPanel>().alpha = 0;
+		offsetall = 0;
 		ori = this.baoyue.transform.localPosition;
 		// Always restarts above view, so each enable replays the slide.
 		ori.y = 171;

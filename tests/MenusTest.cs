@@ -47,6 +47,10 @@ public class MenusTest : GameTest
         Assert.True(start.activeSelf);
         Globals.OnShowPanel("MainLevelSelect", false);
         Assert.Same(chapters, Shown("MainLevelSelect"));
+        // An additive panel over it, hidden: the panel below shows again.
+        Globals.mUIManager.OnShowPanel("Tip", false, true, true);
+        Globals.mUIManager.OnHidePanel("Tip");
+        Assert.True(chapters.activeSelf);
 
         // Back from a paused battle: the level list opens in the main scene instead of StartPanel.
         Time.timeScale = 0;

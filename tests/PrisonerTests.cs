@@ -113,6 +113,12 @@ public class PrisonerTests : GameTest
         Engine.Step();
         Assert.Equal("2/2", s.prisonerNum.text);
         Assert.Equal("囚犯1", s.prisonerName.text);
+
+        // The scene with the roster loaded again reads it afresh from the save.
+        new GameObject("PrisonerManager").AddComponent<PrisonerManager>().prisonerList = list;
+        Engine.Step();
+        Assert.True(PrisonerManager.CheckHasPrisoner(1));
+        Assert.Equal(2, PrisonerManager.getPrisoners().Count);
     }
 
     [Fact]
