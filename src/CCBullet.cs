@@ -35,11 +35,11 @@ public class CCBullet : cBulletBase
                     if (creature.isEnemy)
                     {
                         //将攻击的特效 放在     怪的位置 面朝自己的家
-                        Instantiate(cBase.attackedPS, transform.position + new Vector3(0, 1, 1), new Quaternion(cBase.attackedPS.transform.rotation.x, 180, cBase.attackedPS.transform.rotation.z, cBase.attackedPS.transform.rotation.w));
+                        Instantiate(cBase.attackedPS, transform.position + new Vector3(0, 1, 1), Quaternion.Euler(cBase.attackedPS.transform.eulerAngles.x, 180, cBase.attackedPS.transform.eulerAngles.z));
                     }
                     else
                     {
-                        Instantiate(cBase.attackedPS, transform.position + new Vector3(0, 1, 1), new Quaternion(cBase.attackedPS.transform.rotation.x, -180, cBase.attackedPS.transform.rotation.z, cBase.attackedPS.transform.rotation.w));
+                        Instantiate(cBase.attackedPS, transform.position + new Vector3(0, 1, 1), Quaternion.Euler(cBase.attackedPS.transform.eulerAngles.x, -180, cBase.attackedPS.transform.eulerAngles.z));
                     }
                 }
                 creature.curHp -= CreatureData.attackResult(creature, creatureData);

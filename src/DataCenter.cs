@@ -39,8 +39,10 @@ public class DataCenter : MonoBehaviour
     /// </summary>
     public void Shake(int mS, int mSD)
     {
+        bool shakingThisCam = Shaking && mCam == NGUITools.FindCameraForLayer(1);
         mCam = NGUITools.FindCameraForLayer(1);
-        InitPos = mCam.transform.position;
+        // A shake already running on this camera keeps the home position it saved.
+        if (!shakingThisCam) InitPos = mCam.transform.position;
         shake = mS;
         constShake = mS;
         ShakeDecay = mSD;
@@ -58,9 +60,10 @@ public class DataCenter : MonoBehaviour
                 mCam.transform.position = InitPos + new Vector3(Random.Range(-0.4f, 0.4f), Random.Range(-0.2f, 0.2f), Random.Range(-0.2f, 0.2f)) * shake * 0.008f;
             }
             // Also resets shake when not shaking, which restores the starting strength for the
-            // next call.
+            // next call, and puts the camera back where the shake began.
             if (shake <= 0)
             {
+                mCam.transform.position = InitPos;
                 Shaking = false;
                 shake = constShake;
             }

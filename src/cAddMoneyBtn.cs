@@ -104,11 +104,12 @@ public class cAddMoneyBtn : MonoBehaviour {
 	void Update () {
         if (!canHit)
         {
-            // TimeLeft keeps counting while clicks are locked.
+            // TimeLeft counts while clicks are locked, and starts again from 0 once they reopen.
             this.TimeLeft += Time.deltaTime;   // 取得每帧的间隔时间.
             if (this.TimeLeft >= this.TimeSeconds)   // 如果超过设定的秒数，则可再次点击.
             {
                 canHit = true;
+                this.TimeLeft = 0;
             }
         }
 	

@@ -58,9 +58,9 @@ public class cBossBase : cEnemyBase
     protected override void getClosestEnemy()
     {
         Transform enemy = null;
-        // Whole seconds since the last volley, truncated. With attackSepTime 3, a volley fires
-        // once 3.0 s have passed, not at 2.9 s.
-        shootTimeLeft = (int)(Time.time - startTime);
+        // Seconds since the last volley. With attackSepTime 3, a volley fires once 3.0 s have
+        // passed, not at 2.9 s.
+        shootTimeLeft = Time.time - startTime;
         if (shootTimeLeft >= attackSepTime)
         {
             // The volley size is read once when the loop starts. A fire() call inside the loop

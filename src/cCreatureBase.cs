@@ -44,7 +44,7 @@ public class cCreatureBase : MonoBehaviour
 
 	protected float startTime;
 
-	protected int shootTimeLeft;
+	protected float shootTimeLeft;
 
 	protected int state;
 
@@ -141,7 +141,7 @@ public class cCreatureBase : MonoBehaviour
 			gameObject.transform.rotation = this.contentPrefab.transform.rotation;
 		}
 		this.animatorController = base.gameObject.GetComponent<cAnimatorComponent>();
-		if (base.animation == null)
+		if (this.animatorController == null)
 		{
 			this.animatorController = base.gameObject.AddComponent<cAnimatorComponent>();
 		}

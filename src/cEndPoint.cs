@@ -9,9 +9,9 @@ public class cEndPoint : MonoBehaviour
 
 	private void OnTriggerEnter(Collider enemy)
 	{
-		if (enemy.gameObject != null)
+		// Only colliders that carry cCreatureBase count; a bullet passes.
+		if (enemy.gameObject != null && enemy.gameObject.GetComponent<cCreatureBase>() != null)
 		{
-			// This assumes every collider that enters carries cCreatureBase.
 			CreatureData creatureData = enemy.gameObject.GetComponent<cCreatureBase>().creatureData;
 			if (creatureData != null && creatureData.isEnemy)
 			{

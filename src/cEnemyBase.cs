@@ -66,9 +66,7 @@ public class cEnemyBase : cCreatureBase {
 			
 		}
 		target = bestTarget;
-		// Elapsed time is truncated to whole seconds, so attackSepTime works in
-		// whole-second steps. For example, 1.9 s counts as 1.
-		shootTimeLeft = (int)(Time.time - startTime);
+		shootTimeLeft = Time.time - startTime;
 		if(target != null && shootTimeLeft >= attackSepTime){
 			foreach (Transform firePoint in firePoints){
 				if(firePoint != null){

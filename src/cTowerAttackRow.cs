@@ -12,12 +12,14 @@ public class cTowerAttackRow : cTowerBase
     protected override void Start()
     {
         base.Start();
-        // Spawns the effect at each fire point. mBallistic refers to the last one spawned.
+        // Spawns the effect at each fire point. The later ones go under the first, mBallistic, so
+        // they are shown, hidden and destroyed with it.
         foreach (Transform item in firePoints)
         {
-            mBallistic = Instantiate(ballistic,
+            GameObject effect = Instantiate(ballistic,
                         item.position,
                         item.rotation) as GameObject;
+            if (mBallistic == null) mBallistic = effect; else effect.transform.parent = mBallistic.transform;
         }
     }
 

@@ -40,8 +40,7 @@ public class cTowerBase : cCreatureBase
         }
 
         base.Update();
-        // Elapsed time is cast to int, so 1.9 s counts as 1.
-        shootTimeLeft = (int)(Time.time - startTime);
+        shootTimeLeft = Time.time - startTime;
         if (shootTimeLeft >= attackSepTime)
         {
             foreach (Transform firePoint in firePoints)

@@ -24,6 +24,8 @@ public class timeDown : MonoBehaviour {
     void OnEnable()
     {
         timeDownCompleted = false;
+        // Start runs once; a later enable replays the countdown from its first number.
+        Start();
     }
 
     void OnDisable()

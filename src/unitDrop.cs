@@ -16,6 +16,8 @@ public class unitDrop : MonoBehaviour
 	{
 		if (target == null)
 		{
+			// Destroy waits for the frame's end, so Update must not run meanwhile.
+			enabled = false;
 			GameObject.Destroy(gameObject);
 			return;
 		}

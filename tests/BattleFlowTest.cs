@@ -39,6 +39,8 @@ public class BattleFlowTest : BattleTest
         group.enemys.Add(flyer);
         group.startDirectPos = EnemyGroupData.DirectPos.Row3;
         enemy.GetComponent<EnemyData>().moveSpeed = 0.25f;
+        // A legacy Animation and no Animator: it still walks.
+        enemy.GetComponent<EnemyData>().contentPrefab.AddComponent<Animation>();
         StartBattle();
 
         Engine.Run(0.9f);
@@ -61,6 +63,42 @@ public class BattleFlowTest : BattleTest
         Assert.True(first == null);
         Assert.Equal(9, GameManager.Instance.life);
         Assert.Equal(second, Assert.Single(GameManager.Instance.GetAllEnemies()));
+    }
+
+    [Fact]
+    public void TheCountdownRunsThreeAndAHalfSecondsEachTimeItIsShown()
+    {
+        StartBattle();
+        Assert.False(mc.timeD.activeSelf);
+        mc.timeD.SetActive(true);
+        Engine.Run(3.4f);
+        Assert.False(timeDown.timeDownCompleted);
+        Assert.Equal("daoshu_go", mc.timeD.GetComponent<timeDown>().number.GetComponent<UISprite>().spriteName);
+        Engine.Run(0.2f);
+        Assert.True(timeDown.timeDownCompleted);
+    }
+
+    [Fact]
+    public void TheEndPointLetsABulletPassAndTakesTheFirstEnemy()
+    {
+        StartBattle();
+        GameObject end = new GameObject("end");
+        end.transform.position = new Vector3(laneX[0], 0, 25);
+        end.AddComponent<BoxCollider>().size = new Vector3(4, 4, 1);
+        end.AddComponent<Rigidbody>();
+        end.AddComponent<cEndPoint>();
+        GameObject bullet = new GameObject("bullet");
+        bullet.transform.position = end.transform.position;
+        bullet.AddComponent<BoxCollider>();
+        Engine.Step();
+        Assert.True(end != null);
+
+        int money = GameManager.Instance.mTotalMoney;
+        Object.Instantiate(enemy, end.transform.position, Quaternion.identity);
+        Engine.Step();
+        Engine.Step();
+        Assert.True(end == null);
+        Assert.Equal(money + 20, GameManager.Instance.mTotalMoney);
     }
 
     [Fact]

@@ -20,11 +20,14 @@ public class BattleSkillTest : BattleTest
         StartBattle();
         cCreatureBase walker = Spawn(enemy, 0, -20), big = Spawn(boss, 1, -20);
 
+        Transform cam = GameObject.Find("Camera01").transform;
+        Vector3 home = cam.position;
         mc.AtomBtn.SendMessage("OnClick");
         Assert.Equal(2, gm.BoomNum);
         Assert.Equal(2, GameDataManager.Instance().OnGetIntValue(GameDefs.DataKey_BoomNum));
         Assert.Equal(0f, Cooldown(mc.AtomBtn));
         Engine.Step();
+        Globals.mDataCenter.Shake(1000, 20);
         Engine.Step();
         Assert.True(walker == null);
         Assert.Equal(500, big.creatureData.curHp);
@@ -34,6 +37,7 @@ public class BattleSkillTest : BattleTest
         Assert.Equal(2, gm.BoomNum);
         Assert.Equal(500, big.creatureData.curHp);
         Engine.Run(7);
+        Assert.Equal(home, cam.position);
         Assert.Equal(1f, Cooldown(mc.AtomBtn));
         mc.AtomBtn.SendMessage("OnClick");
         Engine.Step();

@@ -73,6 +73,7 @@ namespace UnityEngine
             return v + q.w * t + Vector3.Cross(u, t);
         }
 
+        public static Quaternion Euler(float x, float y, float z) { return Euler(new Vector3(x, y, z)); }
         internal static Quaternion Euler(Vector3 e)
         {
             return Axis(0, 1, 0, e.y) * Axis(1, 0, 0, e.x) * Axis(0, 0, 1, e.z);

@@ -16,6 +16,7 @@ namespace UnityEngine
         public Quaternion localRotation { get { return mLocalRotation; } set { mLocalRotation = value.normalized; } }
         public Vector3 localScale { get { return mLocalScale; } set { mLocalScale = value; } }
         public Vector3 localEulerAngles { get { return mLocalRotation.eulerAngles; } }
+        public Vector3 eulerAngles { get { return rotation.eulerAngles; } }
 
         internal Vector3 lossyScale { get { return mParent == null ? mLocalScale : Vector3.Scale(mParent.lossyScale, mLocalScale); } }
 
