@@ -39,10 +39,10 @@ public class DataCenter : MonoBehaviour
     /// </summary>
     public void Shake(int mS, int mSD)
     {
-        bool shakingThisCam = Shaking && mCam == NGUITools.FindCameraForLayer(1);
+        Camera lastCam = mCam;
         mCam = NGUITools.FindCameraForLayer(1);
         // A shake already running on this camera keeps the home position it saved.
-        if (!shakingThisCam) InitPos = mCam.transform.position;
+        if (!Shaking || mCam != lastCam) InitPos = mCam.transform.position;
         shake = mS;
         constShake = mS;
         ShakeDecay = mSD;
