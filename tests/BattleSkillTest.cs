@@ -1,5 +1,5 @@
 // Skills in battle (J10-J14): nuke, freeze, shield, resource pack, the buy prompt when none are left;
-// and the factory's daily claims of one more charge (J23).
+// and the factory's claims of one more charge, every eight hours (J23).
 using System;
 using System.Reflection;
 using UnityEngine;
