@@ -134,34 +134,30 @@ public class cCreatureBase : MonoBehaviour
 	{
 		if (this.contentPrefab != null)
 		{
-			GameObject gameObject = UnityEngine.Object.Instantiate(this.contentPrefab) as GameObject;
-			gameObject.transform.parent = base.gameObject.transform;
-			gameObject.transform.parent.rotation = Quaternion.identity;
-			gameObject.transform.localPosition = this.contentDeltaPos;
-			gameObject.transform.rotation = this.contentPrefab.transform.rotation;
+			GameObject content = UnityEngine.Object.Instantiate(this.contentPrefab) as GameObject;
+			content.transform.parent = base.gameObject.transform;
+			content.transform.parent.rotation = Quaternion.identity;
+			content.transform.localPosition = this.contentDeltaPos;
+			content.transform.rotation = this.contentPrefab.transform.rotation;
 		}
 		this.animatorController = base.gameObject.GetComponent<cAnimatorComponent>();
 		if (this.animatorController == null)
 		{
 			this.animatorController = base.gameObject.AddComponent<cAnimatorComponent>();
 		}
-		bool flag = false;
-		Transform[] componentsInChildren = base.transform.GetComponentsInChildren<Transform>();
-		Transform[] array = componentsInChildren;
-		for (int i = 0; i < array.Length; i++)
+		bool hudAdded = false;
+		foreach (Transform child in base.transform.GetComponentsInChildren<Transform>())
 		{
-			Transform transform = array[i];
-			if (transform.gameObject.name == "fp")
+			if (child.gameObject.name == "fp")
 			{
-				this.firePoints.Add(transform);
+				this.firePoints.Add(child);
 			}
-			else if (!flag && (transform.gameObject.name == "head" || transform.gameObject.name == "head1"))
+			else if (!hudAdded && (child.gameObject.name == "head" || child.gameObject.name == "head1"))
 			{
-				transform.gameObject.AddComponent("AddUnitHUD");
-				AddUnitHUD component = transform.gameObject.GetComponent<AddUnitHUD>();
+				child.gameObject.AddComponent("AddUnitHUD");
 				// Enemies load the "Unit HUD1" prefab and friendly units load "Unit HUD".
-				component.OnSetPrefab(Resources.Load((!this.creatureData.isEnemy) ? "Unit HUD" : "Unit HUD1") as GameObject);
-				flag = true;
+				child.gameObject.GetComponent<AddUnitHUD>().OnSetPrefab(Resources.Load(this.creatureData.isEnemy ? UnitHUDPath1 : UnitHUDPath) as GameObject);
+				hudAdded = true;
 			}
 		}
 		if (this.firePoints.Count > 0)
