@@ -247,8 +247,7 @@ public class cCreatureBase : MonoBehaviour
 	protected virtual bool CheckIsTooCloseToMove(Transform target)
 	{
 		Vector3 position = target.transform.position;
-		float num = Vector3.Distance(base.transform.position, position);
-		return num < 5f;
+		return Vector3.Distance(base.transform.position, position) < 5f;
 	}
 
 	protected virtual void walk()
@@ -262,9 +261,9 @@ public class cCreatureBase : MonoBehaviour
 				return;
 			}
 		}
-		float num = Time.deltaTime * this.speed;
-		this.fDeltaDistance += num;
-		base.transform.Translate(0f, 0f, num);
+		float step = Time.deltaTime * this.speed;
+		this.fDeltaDistance += step;
+		base.transform.Translate(0f, 0f, step);
 	}
 
 	public virtual void playDeath()
@@ -272,8 +271,8 @@ public class cCreatureBase : MonoBehaviour
 		this.state = 1;
 		if (this.deathContentPrefab != null)
 		{
-			GameObject gameObject = UnityEngine.Object.Instantiate(this.deathContentPrefab, base.gameObject.transform.position, base.gameObject.transform.rotation) as GameObject;
-			gameObject.AddComponent<CDelayDestroy>();
+			GameObject deathContent = UnityEngine.Object.Instantiate(this.deathContentPrefab, base.gameObject.transform.position, base.gameObject.transform.rotation) as GameObject;
+			deathContent.AddComponent<CDelayDestroy>();
 		}
 	}
 
@@ -304,13 +303,12 @@ public class cCreatureBase : MonoBehaviour
 		}
 		if (this.fireParticle != null)
 		{
-			foreach (Transform current in this.firePoints)
+			foreach (Transform point in this.firePoints)
 			{
-				GameObject gameObject = UnityEngine.Object.Instantiate(this.fireParticle, current.position, current.rotation) as GameObject;
-				gameObject.transform.parent = current;
-				gameObject.transform.localPosition = Vector3.zero;
-				CDelayDestroy cDelayDestroy = gameObject.AddComponent<CDelayDestroy>();
-				cDelayDestroy.delaySecond = this.firePointTime;
+				GameObject particle = UnityEngine.Object.Instantiate(this.fireParticle, point.position, point.rotation) as GameObject;
+				particle.transform.parent = point;
+				particle.transform.localPosition = Vector3.zero;
+				particle.AddComponent<CDelayDestroy>().delaySecond = this.firePointTime;
 			}
 		}
 		this.targetDir = this.target.position - firePoint.position;
