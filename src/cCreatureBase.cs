@@ -364,41 +364,40 @@ public class cCreatureBase : MonoBehaviour
 		{
 			AudioManager.Play2D(this.fireSound);
 		}
-		cCreatureBase component = this.target.root.GetComponent<cCreatureBase>();
-		Vector3 vector = Vector3.zero;
-		if (component.GetComponent<BoxCollider>() != null)
+		cCreatureBase targetCreature = this.target.root.GetComponent<cCreatureBase>();
+		Vector3 center = Vector3.zero;
+		if (targetCreature.GetComponent<BoxCollider>() != null)
 		{
-			vector = component.GetComponent<BoxCollider>().center;
+			center = targetCreature.GetComponent<BoxCollider>().center;
 		}
-		else if (component.GetComponent<SphereCollider>() != null)
+		else if (targetCreature.GetComponent<SphereCollider>() != null)
 		{
-			vector = component.GetComponent<SphereCollider>().center;
+			center = targetCreature.GetComponent<SphereCollider>().center;
 		}
 		// The aim point is lifted to the height of the target's collider centre.
-		Vector3 vector2 = this.target.position + new Vector3(0f, vector.y, 0f);
+		Vector3 aimPoint = this.target.position + new Vector3(0f, center.y, 0f);
 		// With no bullet prefab the hit is applied at once; the hit effect shows only when the
 		// target has attackedPS set.
 		if (bullet == null)
 		{
-			if (CreatureData.checkCanAttack(component.creatureData, this.creatureData))
+			if (CreatureData.checkCanAttack(targetCreature.creatureData, this.creatureData))
 			{
-				if (component.attackedPS)
+				if (targetCreature.attackedPS)
 				{
-					UnityEngine.Object.Instantiate(component.attackedPS, vector2, this.target.rotation);
+					UnityEngine.Object.Instantiate(targetCreature.attackedPS, aimPoint, this.target.rotation);
 				}
-				component.creatureData.curHp -= CreatureData.attackResult(component.creatureData, this.creatureData);
+				targetCreature.creatureData.curHp -= CreatureData.attackResult(targetCreature.creatureData, this.creatureData);
 			}
 			return;
 		}
-		GameObject gameObject = null;
-		gameObject = (UnityEngine.Object.Instantiate(bullet, firePoint.position, bullet.transform.rotation) as GameObject);
+		GameObject bulletObject = UnityEngine.Object.Instantiate(bullet, firePoint.position, bullet.transform.rotation) as GameObject;
 		switch (bullet.name)
 		{
 		case "ccBullet":
 			this.targetDir.Normalize();
 			// This bullet's direction is flattened to the horizontal plane and it moves at a fixed
 			// 30 times the normalised direction.
-			gameObject.rigidbody.velocity = 30f * base.transform.TransformDirection(new Vector3(this.targetDir.x, 0f, this.targetDir.z) + component.contentDeltaPos);
+			bulletObject.rigidbody.velocity = 30f * base.transform.TransformDirection(new Vector3(this.targetDir.x, 0f, this.targetDir.z) + targetCreature.contentDeltaPos);
 			break;
 		case "G7_Bullet":
 			AudioManager.Play2D(AudioManager.DDFS);
@@ -408,7 +407,7 @@ public class cCreatureBase : MonoBehaviour
 			break;
 		case "LineBullet":
 			AudioManager.Play2D(AudioManager.JQKH);
-			gameObject.rigidbody.velocity = base.transform.TransformDirection(this.initialSpeed * (new Vector3(this.targetDir.x, this.targetDir.y + 0.5f + vector.y, this.targetDir.z) + component.contentDeltaPos));
+			bulletObject.rigidbody.velocity = base.transform.TransformDirection(this.initialSpeed * (new Vector3(this.targetDir.x, this.targetDir.y + 0.5f + center.y, this.targetDir.z) + targetCreature.contentDeltaPos));
 			break;
 		case "SlowLineBullet":
 		case "LineBullet2":
@@ -416,12 +415,11 @@ public class cCreatureBase : MonoBehaviour
 		default:
 			// The speed is not normalised, so it grows with the distance to the target. The extra
 			// 0.5 on y lifts the shot into an arc.
-			Vector3 velocity = this.initialSpeed * (new Vector3(this.targetDir.x, this.targetDir.y + 0.5f + vector.y, this.targetDir.z) + component.contentDeltaPos);
-			gameObject.rigidbody.velocity = base.transform.TransformDirection(velocity);
+			bulletObject.rigidbody.velocity = base.transform.TransformDirection(this.initialSpeed * (new Vector3(this.targetDir.x, this.targetDir.y + 0.5f + center.y, this.targetDir.z) + targetCreature.contentDeltaPos));
 			break;
 		}
-		cBulletBase component2 = gameObject.GetComponent<cBulletBase>();
-		component2.target = this.target;
-		component2.creatureData = this.creatureData;
+		cBulletBase bulletBase = bulletObject.GetComponent<cBulletBase>();
+		bulletBase.target = this.target;
+		bulletBase.creatureData = this.creatureData;
 	}
 }
