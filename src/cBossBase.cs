@@ -60,8 +60,8 @@ public class cBossBase : cEnemyBase
         Transform enemy = null;
         // Seconds since the last volley. With attackSepTime 3, a volley fires once 3.0 s have
         // passed, not at 2.9 s.
-        shootTimeLeft = Time.time - startTime;
-        if (shootTimeLeft >= attackSepTime)
+        timeSinceShot = Time.time - startTime;
+        if (timeSinceShot >= attackSepTime)
         {
             // The volley size is read once when the loop starts. A fire() call inside the loop
             // changes bulletcou, but that new size only applies to the next volley.
@@ -93,7 +93,7 @@ public class cBossBase : cEnemyBase
             }
             // The cooldown restarts even when the volley was cut short.
             startTime = Time.time;
-            shootTimeLeft = 0;
+            timeSinceShot = 0;
         }
 
     }

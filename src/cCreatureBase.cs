@@ -44,7 +44,7 @@ public class cCreatureBase : MonoBehaviour
 
 	protected float startTime;
 
-	protected float shootTimeLeft;
+	protected float timeSinceShot;
 
 	protected int state;
 

@@ -66,8 +66,8 @@ public class cEnemyBase : cCreatureBase {
 			
 		}
 		target = bestTarget;
-		shootTimeLeft = Time.time - startTime;
-		if(target != null && shootTimeLeft >= attackSepTime){
+		timeSinceShot = Time.time - startTime;
+		if(target != null && timeSinceShot >= attackSepTime){
 			foreach (Transform firePoint in firePoints){
 				if(firePoint != null){
 					targetDir = target.position-firePoint.position;
@@ -75,7 +75,7 @@ public class cEnemyBase : cCreatureBase {
 				}
 			}
 			startTime = Time.time;
-			shootTimeLeft = 0;
+			timeSinceShot = 0;
 		}
 	}
 	

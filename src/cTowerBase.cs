@@ -40,8 +40,8 @@ public class cTowerBase : cCreatureBase
         }
 
         base.Update();
-        shootTimeLeft = Time.time - startTime;
-        if (shootTimeLeft >= attackSepTime)
+        timeSinceShot = Time.time - startTime;
+        if (timeSinceShot >= attackSepTime)
         {
             foreach (Transform firePoint in firePoints)
             {
@@ -50,7 +50,7 @@ public class cTowerBase : cCreatureBase
             // startTime is not moved while paused, so the first unpaused frame after a long pause
             // can fire at once.
             startTime = Time.time;
-            shootTimeLeft = 0;
+            timeSinceShot = 0;
         }
 
     } 
