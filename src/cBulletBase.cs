@@ -101,8 +101,7 @@ public class cBulletBase : MonoBehaviour
             // The slow is applied for both the direct-hit and the blast paths.
             if (creatureData.slowSpeedPercentage > 0)
             {
-                cCreatureBase enemySC = cBase;
-                enemySC.OnSpeedLowPercent(creatureData.slowSpeedPercentage, creatureData.slowSpeedTime);
+                cBase.OnSpeedLowPercent(creatureData.slowSpeedPercentage, creatureData.slowSpeedTime);
             }
         }
     }

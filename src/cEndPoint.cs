@@ -18,8 +18,7 @@ public class cEndPoint : MonoBehaviour
 				// The end-point destroys itself when the first enemy enters, so it works only
 				// once.
 				UnityEngine.Object.Destroy(base.gameObject);
-				cEnemyBase component = enemy.gameObject.GetComponent<cEnemyBase>();
-				component.playDeath();
+				enemy.gameObject.GetComponent<cEnemyBase>().playDeath();
 			}
 		}
 	}

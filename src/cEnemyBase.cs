@@ -92,11 +92,11 @@ public class cEnemyBase : cCreatureBase {
 			{
 				// Air deaths spawn the effect at height 4. Ground deaths use the prefab's own
 				// height.
-				GameObject temp = Instantiate(deathParticle, new Vector3(this.transform.position.x,4,this.transform.position.z), deathParticle.transform.rotation) as GameObject;
+				Instantiate(deathParticle, new Vector3(this.transform.position.x,4,this.transform.position.z), deathParticle.transform.rotation);
 			}
 			else	
 			{
-				GameObject temp = Instantiate(deathParticle, new Vector3(this.transform.position.x,deathParticle.transform.position.y,this.transform.position.z), deathParticle.transform.rotation) as GameObject;
+				Instantiate(deathParticle, new Vector3(this.transform.position.x,deathParticle.transform.position.y,this.transform.position.z), deathParticle.transform.rotation);
 			}
 		}
 		

@@ -90,16 +90,14 @@ public class cTowerBase : cCreatureBase
 
             gameController.ulHUD.SetActive(true);
 
-            UpLevelHUD ulhud = gameController.ulHUD.GetComponent<UpLevelHUD>();
-            ulhud.target = gameObject.transform;
+            gameController.ulHUD.GetComponent<UpLevelHUD>().target = gameObject.transform;
             gameController.isHaveUphud = true;
         }
         else
         {
             gameController.ulHUD.SetActive(true);
 
-            UpLevelHUD ulhud = gameController.ulHUD.GetComponent<UpLevelHUD>();
-            ulhud.target = gameController.transform;
+            gameController.ulHUD.GetComponent<UpLevelHUD>().target = gameController.transform;
             gameController.isHaveUphud = false;
         }
     }

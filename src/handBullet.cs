@@ -54,18 +54,18 @@ public class handBullet : cBulletBase
             {
                 if (creature.isAir)
                 {
-                    GameObject prefabs = Instantiate(boomRJ, transform.position, boomRJ.transform.rotation) as GameObject;
+                    Instantiate(boomRJ, transform.position, boomRJ.transform.rotation);
                 }
                 else {
                     // Ground enemies get the explosion at y 0, and air enemies get it at the
                     // bullet's own height.
-                    GameObject prefabs = Instantiate(boomRJ, new Vector3(transform.position.x, 0, transform.position.z), boomRJ.transform.rotation) as GameObject;
+                    Instantiate(boomRJ, new Vector3(transform.position.x, 0, transform.position.z), boomRJ.transform.rotation);
                 }
             }
             else
             {
                 // Non-enemy targets always get the boomGS effect at ground level.
-                GameObject prefabs = Instantiate(boomGS, new Vector3(transform.position.x, 0, transform.position.z), boomGS.transform.rotation) as GameObject;
+                Instantiate(boomGS, new Vector3(transform.position.x, 0, transform.position.z), boomGS.transform.rotation);
             }
 
             if (creature.curHp != 0)
