@@ -32,7 +32,7 @@ public class cAnimatorComponent : MonoBehaviour
 
     public bool IsAttack()
     {
-        return currentAnim == "ATTACK";
+        return currentAnim == GameDefs.ANIM_ATTACK;
     }
 
     public virtual void PlayAnimator(string sAnimator)
@@ -46,7 +46,7 @@ public class cAnimatorComponent : MonoBehaviour
     protected void CheckAnimState()
     {
         // IDLE and the empty state are never timed.
-        if (currentAnim == string.Empty || currentAnim == "IDLE")
+        if (currentAnim == string.Empty || currentAnim == GameDefs.ANIM_IDLE)
         {
             return;
         }
@@ -56,7 +56,7 @@ public class cAnimatorComponent : MonoBehaviour
         if (animatorState.length < lastTime)
         {
             // A finished DEATH animation destroys the creature through OnDestory.
-            if (currentAnim == "DEATH")
+            if (currentAnim == GameDefs.ANIM_DEATH)
             {
                 cCreatureBase thisCreature = transform.root.GetComponentInChildren<cCreatureBase>();
                 thisCreature.OnDestory();

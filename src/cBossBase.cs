@@ -48,7 +48,7 @@ public class cBossBase : cEnemyBase
             this.fNoEnemyTime += Time.deltaTime;
             if (this.fNoEnemyTime > 1f)
             {
-                this.animatorController.PlayAnimator("ATTACK");
+                this.animatorController.PlayAnimator(GameDefs.ANIM_ATTACK);
                 GameManager.Instance.life--;
                 this.fNoEnemyTime = 0f;
             }

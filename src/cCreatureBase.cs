@@ -294,11 +294,11 @@ public class cCreatureBase : MonoBehaviour
 		{
 			if (this.speed == 0f || !this.isStoped)
 			{
-				this.animatorController.PlayAnimator("ATTACK");
+				this.animatorController.PlayAnimator(GameDefs.ANIM_ATTACK);
 			}
 			else if (this.isStoped)
 			{
-				this.animatorController.PlayAnimator("ATTACK2");
+				this.animatorController.PlayAnimator(GameDefs.ANIM_ATTACK2);
 			}
 		}
 		if (this.fireParticle != null)

@@ -62,7 +62,7 @@ public class cTowerAttackRow : cTowerBase
         }
         else
         {
-            animatorController.PlayAnimator("ATTACK");
+            animatorController.PlayAnimator(GameDefs.ANIM_ATTACK);
             mBallistic.SetActive(true);
         }
 
