@@ -64,18 +64,18 @@ public class cBulletBase : MonoBehaviour
             // deals the damage instead of this bullet.
             if (creatureData.pwxBoomRange > 0)                  //炮王星
             {
-                GameObject obj = Resources.Load("jsBoom") as GameObject;
+                GameObject boomPrefab = Resources.Load("jsBoom") as GameObject;
                 if (creature.isAir)
                 {
                     // Air targets get the blast at a fixed height of 4.675 and ground targets at
                     // 0.675, whatever the bullet's own height.
-                    GameObject prefabs = Instantiate(obj, new Vector3(transform.position.x, 4.675f, transform.position.z), obj.transform.rotation) as GameObject;
-                    prefabs.GetComponent<PWXBoom>().creatureData = creatureData;
+                    GameObject boom = Instantiate(boomPrefab, new Vector3(transform.position.x, 4.675f, transform.position.z), boomPrefab.transform.rotation) as GameObject;
+                    boom.GetComponent<PWXBoom>().creatureData = creatureData;
                     Destroy(gameObject);
                 }
                 else {
-                    GameObject prefabs = Instantiate(obj, new Vector3(transform.position.x, 0.675f, transform.position.z), obj.transform.rotation) as GameObject;
-                    prefabs.GetComponent<PWXBoom>().creatureData = creatureData;
+                    GameObject boom = Instantiate(boomPrefab, new Vector3(transform.position.x, 0.675f, transform.position.z), boomPrefab.transform.rotation) as GameObject;
+                    boom.GetComponent<PWXBoom>().creatureData = creatureData;
                     Destroy(gameObject);
                 }
             }

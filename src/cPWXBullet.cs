@@ -47,13 +47,13 @@ public class cPWXBullet : cBulletBase
             AudioManager.Play2D(AudioManager.JZBZ);
             if (creature.isAir)
             {
-                GameObject prefabs = Instantiate(jsBoom, new Vector3(transform.position.x, 4.675f, transform.position.z), jsBoom.transform.rotation) as GameObject;
-                prefabs.GetComponent<PWXBoom>().creatureData = creatureData;
+                GameObject boom = Instantiate(jsBoom, new Vector3(transform.position.x, 4.675f, transform.position.z), jsBoom.transform.rotation) as GameObject;
+                boom.GetComponent<PWXBoom>().creatureData = creatureData;
                 Destroy(gameObject);
             }
             else {
-                GameObject prefabs = Instantiate(jsBoom, new Vector3(transform.position.x, 0.675f, transform.position.z), jsBoom.transform.rotation) as GameObject;
-                prefabs.GetComponent<PWXBoom>().creatureData = creatureData;
+                GameObject boom = Instantiate(jsBoom, new Vector3(transform.position.x, 0.675f, transform.position.z), jsBoom.transform.rotation) as GameObject;
+                boom.GetComponent<PWXBoom>().creatureData = creatureData;
                 Destroy(gameObject);
             }
         }
@@ -103,8 +103,8 @@ public class cPWXBullet : cBulletBase
             Vector3 target_position = target.position + new Vector3(0, center.y, 0);
             // Forward speed is 30 units per second; the rise ends after half of distance has been
             // covered.
-            float delay = 30f * Time.deltaTime;
-            fMoved += delay;
+            float step = 30f * Time.deltaTime;
+            fMoved += step;
 
             Vector3 bullet_position = transform.position;
 
@@ -143,7 +143,7 @@ public class cPWXBullet : cBulletBase
                 bullet_position.x = target.position.x;
             }
 
-            bullet_position.z += (target.position.z > transform.position.z ? 1 : -1) * delay;
+            bullet_position.z += (target.position.z > transform.position.z ? 1 : -1) * step;
             transform.position = bullet_position;
         }
         else if (target == null)

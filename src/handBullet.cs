@@ -115,8 +115,8 @@ public class handBullet : cBulletBase
             }
 
             Vector3 target_position = target.position + new Vector3(0, center.y, 0);
-            float delay = 30f * Time.deltaTime;
-            fMoved += delay;
+            float step = 30f * Time.deltaTime;
+            fMoved += step;
 
             Vector3 bullet_position = transform.position;
 
@@ -153,7 +153,7 @@ public class handBullet : cBulletBase
                 bullet_position.x = target.position.x;
             }
 
-            bullet_position.z += (target.position.z > transform.position.z ? 1 : -1) * delay;
+            bullet_position.z += (target.position.z > transform.position.z ? 1 : -1) * step;
             transform.position = bullet_position;
         }
         else if (target == null)
