@@ -115,10 +115,10 @@ public class daoDanEnemy : cEnemyBase {
 			
 			
 			
-			float distThisFrame = Vector3.Distance(this.transform.position,tarPos);
+			float distToTarget = Vector3.Distance(this.transform.position,tarPos);
 			
 			// Moves at most 15 units per second and never past the locked point.
-			this.transform.Translate(Vector3.forward*Mathf.Min(15f*Time.deltaTime,distThisFrame));
+			this.transform.Translate(Vector3.forward*Mathf.Min(15f*Time.deltaTime,distToTarget));
 			
 			
 		}
@@ -135,9 +135,9 @@ public class daoDanEnemy : cEnemyBase {
 		{
 			// The blast spawns 4 units ahead in z, at a fixed ground height, and shares the
 			// missile's creatureData.
-			GameObject rr = Instantiate(jsBoom, new Vector3(this.transform.position.x,0.675f,this.transform.position.z+4), jsBoom.transform.rotation) as GameObject;
+			GameObject boom = Instantiate(jsBoom, new Vector3(this.transform.position.x,0.675f,this.transform.position.z+4), jsBoom.transform.rotation) as GameObject;
 			
-			rr.GetComponent<ddBoom>().creatureData = creatureData;
+			boom.GetComponent<ddBoom>().creatureData = creatureData;
 			playDeath();
 		}
 		
