@@ -4,7 +4,7 @@ using UnityEngine;
 /// Destroys its GameObject once delaySecond of unpaused game time has built up.
 /// </summary>
 public class CDelayDestroy : MonoBehaviour {
-    private float deltaTime = 0;
+    private float elapsedTime = 0;
     public float delaySecond = 1.5f;
 
 	// Use this for initialization
@@ -21,9 +21,9 @@ public class CDelayDestroy : MonoBehaviour {
         if (TimerTypeManager.Instance.OnCheckTimerPause(ETimerType.NormalType))
             return;
 
-        deltaTime += Time.deltaTime;
+        elapsedTime += Time.deltaTime;
 
-        if (deltaTime > delaySecond)
+        if (elapsedTime > delaySecond)
         {
             Destroy(this.gameObject);
         }
