@@ -6,12 +6,12 @@ using UnityEngine;
 /// </summary>
 public class PWXBoom : cBulletBase
 {
-    internal float stT;
+    internal float startTime;
 
     // Use this for initialization
     void Start()
     {
-        stT = Time.time;
+        startTime = Time.time;
     }
 
     void OnTriggerEnter(Collider enemy)
@@ -51,7 +51,7 @@ public class PWXBoom : cBulletBase
         base.Update();
         // Radius grows 0.2 per frame, capped at pwxBoomRange, so the final size depends on frame
         // rate; for example 10 frames give 2.0.
-        if (Time.time - stT <= 0.25f)
+        if (Time.time - startTime <= 0.25f)
         {
             gameObject.GetComponent<SphereCollider>().radius += 0.2f;
 
@@ -60,7 +60,7 @@ public class PWXBoom : cBulletBase
                 gameObject.GetComponent<SphereCollider>().radius = creatureData.pwxBoomRange;
             }
         }
-        else if (Time.time - stT > 0.25f)
+        else if (Time.time - startTime > 0.25f)
         {
             gameObject.GetComponent<SphereCollider>().enabled = false;
         }

@@ -6,12 +6,12 @@ using UnityEngine;
 /// </summary>
 public class ddBoom : cBulletBase
 {
-    internal float stT;
+    internal float startTime;
 
     // Use this for initialization
     void Start()
     {
-        stT = Time.time;
+        startTime = Time.time;
     }
 
     void OnTriggerEnter(Collider enemy)
@@ -49,7 +49,7 @@ public class ddBoom : cBulletBase
         //调用父类 计算子弹飞行时间   时间达到销毁
         base.Update();
 
-        if (Time.time - stT <= 0.25f)
+        if (Time.time - startTime <= 0.25f)
         {
             gameObject.GetComponent<SphereCollider>().radius += 0.2f;
 
@@ -58,7 +58,7 @@ public class ddBoom : cBulletBase
                 gameObject.GetComponent<SphereCollider>().radius = creatureData.pwxBoomRange;
             }
         }
-        else if (Time.time - stT > 0.25f)
+        else if (Time.time - startTime > 0.25f)
         {
             gameObject.GetComponent<SphereCollider>().enabled = false;
         }
