@@ -6,7 +6,7 @@ using UnityEngine;
 /// </summary>
 public class cBossBase : cEnemyBase
 {
-    private int bulletcou;
+    private int bulletCount;
     public cBossBase()
     {
     }
@@ -20,7 +20,7 @@ public class cBossBase : cEnemyBase
         base.Start();
         // Starting volley size, drawn before any shot is fired. Random.Range with int arguments
         // excludes the upper bound, so HIGH itself is never drawn.
-        this.bulletcou = UnityEngine.Random.Range(this.enemyData.normalTimeHp1LOW, this.enemyData.normalTimeHp1HIGH);
+        this.bulletCount = UnityEngine.Random.Range(this.enemyData.normalTimeHp1LOW, this.enemyData.normalTimeHp1HIGH);
         // Only the most recently started boss is kept here.
         curBoss = this;
 
@@ -64,8 +64,8 @@ public class cBossBase : cEnemyBase
         if (timeSinceShot >= attackSepTime)
         {
             // The volley size is read once when the loop starts. A fire() call inside the loop
-            // changes bulletcou, but that new size only applies to the next volley.
-            for (int j = 0; j < this.bulletcou; j++)
+            // changes bulletCount, but that new size only applies to the next volley.
+            for (int j = 0; j < this.bulletCount; j++)
             {
                 cCreatureBase SingleTarget = null;
                 if (GameManager.Instance.GetAllTowers().Count > 0)
@@ -120,22 +120,22 @@ public class cBossBase : cEnemyBase
         // integers, this division is an integer division, giving 1 at full health and 0 otherwise.
         if (this.curHp / this.enemyData.maxHp > this.enemyData.dangerousTimeHp1)
         {
-            this.bulletcou = UnityEngine.Random.Range(this.enemyData.normalTimeHp1LOW, this.enemyData.normalTimeHp1HIGH);
+            this.bulletCount = UnityEngine.Random.Range(this.enemyData.normalTimeHp1LOW, this.enemyData.normalTimeHp1HIGH);
             base.fire(firePoint);
         }
         else if (this.curHp / this.enemyData.maxHp > this.enemyData.dangerousTimeHp2)
         {
-            this.bulletcou = UnityEngine.Random.Range(this.enemyData.dangerousTimeHp1LOW, this.enemyData.dangerousTimeHp1HIGH);
+            this.bulletCount = UnityEngine.Random.Range(this.enemyData.dangerousTimeHp1LOW, this.enemyData.dangerousTimeHp1HIGH);
             base.fire(firePoint);
         }
         else if (this.curHp / this.enemyData.maxHp > this.enemyData.dangerousTimeHp3)
         {
-            this.bulletcou = UnityEngine.Random.Range(this.enemyData.dangerousTimeHp2LOW, this.enemyData.dangerousTimeHp2HIGH);
+            this.bulletCount = UnityEngine.Random.Range(this.enemyData.dangerousTimeHp2LOW, this.enemyData.dangerousTimeHp2HIGH);
             base.fire(firePoint);
         }
         else
         {
-            this.bulletcou = UnityEngine.Random.Range(this.enemyData.dangerousTimeHp3LOW, this.enemyData.dangerousTimeHp3HIGH);
+            this.bulletCount = UnityEngine.Random.Range(this.enemyData.dangerousTimeHp3LOW, this.enemyData.dangerousTimeHp3HIGH);
             base.fire(firePoint);
         }
     }
