@@ -57,7 +57,6 @@ public class cBossBase : cEnemyBase
 
     protected override void getClosestEnemy()
     {
-        Transform enemy = null;
         // Seconds since the last volley. With attackSepTime 3, a volley fires once 3.0 s have
         // passed, not at 2.9 s.
         timeSinceShot = Time.time - startTime;
@@ -79,8 +78,7 @@ public class cBossBase : cEnemyBase
                     // This ends the volley early if no tower is left.
                     break;
                 }
-                enemy = SingleTarget.transform;
-                target = enemy;
+                target = SingleTarget.transform;
                 foreach (Transform firePoint in firePoints)
                 {
                     if (target != null && firePoint != null)
