@@ -14,11 +14,11 @@ public class cTowerAttackRow : cTowerBase
         base.Start();
         // Spawns the effect at each fire point. The later ones go under the first, mBallistic, so
         // they are shown, hidden and destroyed with it.
-        foreach (Transform item in firePoints)
+        foreach (Transform firePoint in firePoints)
         {
             GameObject effect = Instantiate(ballistic,
-                        item.position,
-                        item.rotation) as GameObject;
+                        firePoint.position,
+                        firePoint.rotation) as GameObject;
             if (mBallistic == null) mBallistic = effect; else effect.transform.parent = mBallistic.transform;
         }
     }
@@ -37,7 +37,7 @@ public class cTowerAttackRow : cTowerBase
     {
         List<cCreatureBase> listEnemy = GameManager.Instance.FindEnemiesByRow(row);
 
-        List<cCreatureBase> newEnemy = new List<cCreatureBase>();
+        List<cCreatureBase> enemiesInRange = new List<cCreatureBase>();
         float closestDist = Mathf.Infinity;
 
         // Enemies with lower z within brickSize * attackDistance are collected, e.g. 2 * 3 gives 6
@@ -50,12 +50,12 @@ public class cTowerAttackRow : cTowerBase
                 if (transform.position.z > enemy.transform.position.z &&
                     dist < closestDist && CreatureData.checkCanAttack(enemy.creatureData, this.creatureData))
                 {
-                    newEnemy.Add(enemy);
+                    enemiesInRange.Add(enemy);
                 }
             }
         }
 
-        if (newEnemy.Count == 0)
+        if (enemiesInRange.Count == 0)
         {
             mBallistic.SetActive(false);
             return;
