@@ -44,23 +44,23 @@ public class cEnemyBase : cCreatureBase {
 		float closestDist = Mathf.Infinity;
 		Transform bestTarget = null;
 		
-		foreach(cCreatureBase ctemp in list)
+		foreach(cCreatureBase tower in list)
 		{
-			if(ctemp == null)
+			if(tower == null)
 				continue;
 			// Towers at or behind the enemy are skipped, since enemies only fire forward.
-			if(ctemp.transform.position.z <= this.transform.position.z)
+			if(tower.transform.position.z <= this.transform.position.z)
 				continue;
-			float currentDistance = ctemp.transform.position.z-this.transform.position.z;
+			float currentDistance = tower.transform.position.z-this.transform.position.z;
 			dist = currentDistance;
 			// Range is counted in bricks, so attackDistance 3 reaches 3 * brickSize along z.
 			if(currentDistance < cMainController.brickSize*creatureData.attackDistance)
 			{
-				if(this.transform.position.z < ctemp.transform.position.z)
-					if(currentDistance < closestDist && CreatureData.checkCanAttack(ctemp.creatureData,this.creatureData))
+				if(this.transform.position.z < tower.transform.position.z)
+					if(currentDistance < closestDist && CreatureData.checkCanAttack(tower.creatureData,this.creatureData))
 					{				
 						closestDist = currentDistance;
-						bestTarget = ctemp.transform;
+						bestTarget = tower.transform;
 					}
 			}
 			

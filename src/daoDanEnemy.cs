@@ -68,21 +68,21 @@ public class daoDanEnemy : cEnemyBase {
 		float closestDist = Mathf.Infinity;
 		Transform bestTarget = null;
 		
-		foreach(cCreatureBase ctemp in list)
+		foreach(cCreatureBase tower in list)
 		{
-			if(ctemp == null)
+			if(tower == null)
 				continue;
-			if(ctemp.transform.position.z <= this.transform.position.z)
+			if(tower.transform.position.z <= this.transform.position.z)
 				continue;
-			float currentDistance = (ctemp.transform.position.z-this.transform.position.z);
+			float currentDistance = (tower.transform.position.z-this.transform.position.z);
 			dist = currentDistance;
 			if(currentDistance < cMainController.brickSize*creatureData.attackDistance)
 			{
-				if(this.transform.position.z < ctemp.transform.position.z)
-					if(currentDistance < closestDist && CreatureData.checkCanAttack(ctemp.creatureData,this.creatureData))
+				if(this.transform.position.z < tower.transform.position.z)
+					if(currentDistance < closestDist && CreatureData.checkCanAttack(tower.creatureData,this.creatureData))
 					{				
 							closestDist = currentDistance;
-							bestTarget = ctemp.transform;
+							bestTarget = tower.transform;
 					}
 			}
 			
