@@ -44,7 +44,7 @@ public class cCreatureBase : MonoBehaviour
 
 	protected float startTime;
 
-	protected float shootTimeLeft;
+	protected float timeSinceShot;
 
 	protected int state;
 
@@ -134,34 +134,30 @@ public class cCreatureBase : MonoBehaviour
 	{
 		if (this.contentPrefab != null)
 		{
-			GameObject gameObject = UnityEngine.Object.Instantiate(this.contentPrefab) as GameObject;
-			gameObject.transform.parent = base.gameObject.transform;
-			gameObject.transform.parent.rotation = Quaternion.identity;
-			gameObject.transform.localPosition = this.contentDeltaPos;
-			gameObject.transform.rotation = this.contentPrefab.transform.rotation;
+			GameObject content = UnityEngine.Object.Instantiate(this.contentPrefab) as GameObject;
+			content.transform.parent = base.gameObject.transform;
+			content.transform.parent.rotation = Quaternion.identity;
+			content.transform.localPosition = this.contentDeltaPos;
+			content.transform.rotation = this.contentPrefab.transform.rotation;
 		}
 		this.animatorController = base.gameObject.GetComponent<cAnimatorComponent>();
 		if (this.animatorController == null)
 		{
 			this.animatorController = base.gameObject.AddComponent<cAnimatorComponent>();
 		}
-		bool flag = false;
-		Transform[] componentsInChildren = base.transform.GetComponentsInChildren<Transform>();
-		Transform[] array = componentsInChildren;
-		for (int i = 0; i < array.Length; i++)
+		bool hudAdded = false;
+		foreach (Transform child in base.transform.GetComponentsInChildren<Transform>())
 		{
-			Transform transform = array[i];
-			if (transform.gameObject.name == "fp")
+			if (child.gameObject.name == "fp")
 			{
-				this.firePoints.Add(transform);
+				this.firePoints.Add(child);
 			}
-			else if (!flag && (transform.gameObject.name == "head" || transform.gameObject.name == "head1"))
+			else if (!hudAdded && (child.gameObject.name == "head" || child.gameObject.name == "head1"))
 			{
-				transform.gameObject.AddComponent("AddUnitHUD");
-				AddUnitHUD component = transform.gameObject.GetComponent<AddUnitHUD>();
+				child.gameObject.AddComponent("AddUnitHUD");
 				// Enemies load the "Unit HUD1" prefab and friendly units load "Unit HUD".
-				component.OnSetPrefab(Resources.Load((!this.creatureData.isEnemy) ? "Unit HUD" : "Unit HUD1") as GameObject);
-				flag = true;
+				child.gameObject.GetComponent<AddUnitHUD>().OnSetPrefab(Resources.Load(this.creatureData.isEnemy ? UnitHUDPath1 : UnitHUDPath) as GameObject);
+				hudAdded = true;
 			}
 		}
 		if (this.firePoints.Count > 0)
@@ -251,8 +247,7 @@ public class cCreatureBase : MonoBehaviour
 	protected virtual bool CheckIsTooCloseToMove(Transform target)
 	{
 		Vector3 position = target.transform.position;
-		float num = Vector3.Distance(base.transform.position, position);
-		return num < 5f;
+		return Vector3.Distance(base.transform.position, position) < 5f;
 	}
 
 	protected virtual void walk()
@@ -266,9 +261,9 @@ public class cCreatureBase : MonoBehaviour
 				return;
 			}
 		}
-		float num = Time.deltaTime * this.speed;
-		this.fDeltaDistance += num;
-		base.transform.Translate(0f, 0f, num);
+		float step = Time.deltaTime * this.speed;
+		this.fDeltaDistance += step;
+		base.transform.Translate(0f, 0f, step);
 	}
 
 	public virtual void playDeath()
@@ -276,8 +271,8 @@ public class cCreatureBase : MonoBehaviour
 		this.state = 1;
 		if (this.deathContentPrefab != null)
 		{
-			GameObject gameObject = UnityEngine.Object.Instantiate(this.deathContentPrefab, base.gameObject.transform.position, base.gameObject.transform.rotation) as GameObject;
-			gameObject.AddComponent<CDelayDestroy>();
+			GameObject deathContent = UnityEngine.Object.Instantiate(this.deathContentPrefab, base.gameObject.transform.position, base.gameObject.transform.rotation) as GameObject;
+			deathContent.AddComponent<CDelayDestroy>();
 		}
 	}
 
@@ -299,22 +294,21 @@ public class cCreatureBase : MonoBehaviour
 		{
 			if (this.speed == 0f || !this.isStoped)
 			{
-				this.animatorController.PlayAnimator("ATTACK");
+				this.animatorController.PlayAnimator(GameDefs.ANIM_ATTACK);
 			}
 			else if (this.isStoped)
 			{
-				this.animatorController.PlayAnimator("ATTACK2");
+				this.animatorController.PlayAnimator(GameDefs.ANIM_ATTACK2);
 			}
 		}
 		if (this.fireParticle != null)
 		{
-			foreach (Transform current in this.firePoints)
+			foreach (Transform point in this.firePoints)
 			{
-				GameObject gameObject = UnityEngine.Object.Instantiate(this.fireParticle, current.position, current.rotation) as GameObject;
-				gameObject.transform.parent = current;
-				gameObject.transform.localPosition = Vector3.zero;
-				CDelayDestroy cDelayDestroy = gameObject.AddComponent<CDelayDestroy>();
-				cDelayDestroy.delaySecond = this.firePointTime;
+				GameObject particle = UnityEngine.Object.Instantiate(this.fireParticle, point.position, point.rotation) as GameObject;
+				particle.transform.parent = point;
+				particle.transform.localPosition = Vector3.zero;
+				particle.AddComponent<CDelayDestroy>().delaySecond = this.firePointTime;
 			}
 		}
 		this.targetDir = this.target.position - firePoint.position;
@@ -370,41 +364,40 @@ public class cCreatureBase : MonoBehaviour
 		{
 			AudioManager.Play2D(this.fireSound);
 		}
-		cCreatureBase component = this.target.root.GetComponent<cCreatureBase>();
-		Vector3 vector = Vector3.zero;
-		if (component.GetComponent<BoxCollider>() != null)
+		cCreatureBase targetCreature = this.target.root.GetComponent<cCreatureBase>();
+		Vector3 center = Vector3.zero;
+		if (targetCreature.GetComponent<BoxCollider>() != null)
 		{
-			vector = component.GetComponent<BoxCollider>().center;
+			center = targetCreature.GetComponent<BoxCollider>().center;
 		}
-		else if (component.GetComponent<SphereCollider>() != null)
+		else if (targetCreature.GetComponent<SphereCollider>() != null)
 		{
-			vector = component.GetComponent<SphereCollider>().center;
+			center = targetCreature.GetComponent<SphereCollider>().center;
 		}
 		// The aim point is lifted to the height of the target's collider centre.
-		Vector3 vector2 = this.target.position + new Vector3(0f, vector.y, 0f);
+		Vector3 aimPoint = this.target.position + new Vector3(0f, center.y, 0f);
 		// With no bullet prefab the hit is applied at once; the hit effect shows only when the
 		// target has attackedPS set.
 		if (bullet == null)
 		{
-			if (CreatureData.checkCanAttack(component.creatureData, this.creatureData))
+			if (CreatureData.checkCanAttack(targetCreature.creatureData, this.creatureData))
 			{
-				if (component.attackedPS)
+				if (targetCreature.attackedPS)
 				{
-					UnityEngine.Object.Instantiate(component.attackedPS, vector2, this.target.rotation);
+					UnityEngine.Object.Instantiate(targetCreature.attackedPS, aimPoint, this.target.rotation);
 				}
-				component.creatureData.curHp -= CreatureData.attackResult(component.creatureData, this.creatureData);
+				targetCreature.creatureData.curHp -= CreatureData.attackResult(targetCreature.creatureData, this.creatureData);
 			}
 			return;
 		}
-		GameObject gameObject = null;
-		gameObject = (UnityEngine.Object.Instantiate(bullet, firePoint.position, bullet.transform.rotation) as GameObject);
+		GameObject bulletObject = UnityEngine.Object.Instantiate(bullet, firePoint.position, bullet.transform.rotation) as GameObject;
 		switch (bullet.name)
 		{
 		case "ccBullet":
 			this.targetDir.Normalize();
 			// This bullet's direction is flattened to the horizontal plane and it moves at a fixed
 			// 30 times the normalised direction.
-			gameObject.rigidbody.velocity = 30f * base.transform.TransformDirection(new Vector3(this.targetDir.x, 0f, this.targetDir.z) + component.contentDeltaPos);
+			bulletObject.rigidbody.velocity = 30f * base.transform.TransformDirection(new Vector3(this.targetDir.x, 0f, this.targetDir.z) + targetCreature.contentDeltaPos);
 			break;
 		case "G7_Bullet":
 			AudioManager.Play2D(AudioManager.DDFS);
@@ -414,7 +407,7 @@ public class cCreatureBase : MonoBehaviour
 			break;
 		case "LineBullet":
 			AudioManager.Play2D(AudioManager.JQKH);
-			gameObject.rigidbody.velocity = base.transform.TransformDirection(this.initialSpeed * (new Vector3(this.targetDir.x, this.targetDir.y + 0.5f + vector.y, this.targetDir.z) + component.contentDeltaPos));
+			bulletObject.rigidbody.velocity = base.transform.TransformDirection(this.initialSpeed * (new Vector3(this.targetDir.x, this.targetDir.y + 0.5f + center.y, this.targetDir.z) + targetCreature.contentDeltaPos));
 			break;
 		case "SlowLineBullet":
 		case "LineBullet2":
@@ -422,12 +415,11 @@ public class cCreatureBase : MonoBehaviour
 		default:
 			// The speed is not normalised, so it grows with the distance to the target. The extra
 			// 0.5 on y lifts the shot into an arc.
-			Vector3 velocity = this.initialSpeed * (new Vector3(this.targetDir.x, this.targetDir.y + 0.5f + vector.y, this.targetDir.z) + component.contentDeltaPos);
-			gameObject.rigidbody.velocity = base.transform.TransformDirection(velocity);
+			bulletObject.rigidbody.velocity = base.transform.TransformDirection(this.initialSpeed * (new Vector3(this.targetDir.x, this.targetDir.y + 0.5f + center.y, this.targetDir.z) + targetCreature.contentDeltaPos));
 			break;
 		}
-		cBulletBase component2 = gameObject.GetComponent<cBulletBase>();
-		component2.target = this.target;
-		component2.creatureData = this.creatureData;
+		cBulletBase bulletBase = bulletObject.GetComponent<cBulletBase>();
+		bulletBase.target = this.target;
+		bulletBase.creatureData = this.creatureData;
 	}
 }

@@ -44,30 +44,30 @@ public class cEnemyBase : cCreatureBase {
 		float closestDist = Mathf.Infinity;
 		Transform bestTarget = null;
 		
-		foreach(cCreatureBase ctemp in list)
+		foreach(cCreatureBase tower in list)
 		{
-			if(ctemp == null)
+			if(tower == null)
 				continue;
 			// Towers at or behind the enemy are skipped, since enemies only fire forward.
-			if(ctemp.transform.position.z <= this.transform.position.z)
+			if(tower.transform.position.z <= this.transform.position.z)
 				continue;
-			float currentDistance = ctemp.transform.position.z-this.transform.position.z;
+			float currentDistance = tower.transform.position.z-this.transform.position.z;
 			dist = currentDistance;
 			// Range is counted in bricks, so attackDistance 3 reaches 3 * brickSize along z.
 			if(currentDistance < cMainController.brickSize*creatureData.attackDistance)
 			{
-				if(this.transform.position.z < ctemp.transform.position.z)
-					if(currentDistance < closestDist && CreatureData.checkCanAttack(ctemp.creatureData,this.creatureData))
+				if(this.transform.position.z < tower.transform.position.z)
+					if(currentDistance < closestDist && CreatureData.checkCanAttack(tower.creatureData,this.creatureData))
 					{				
 						closestDist = currentDistance;
-						bestTarget = ctemp.transform;
+						bestTarget = tower.transform;
 					}
 			}
 			
 		}
 		target = bestTarget;
-		shootTimeLeft = Time.time - startTime;
-		if(target != null && shootTimeLeft >= attackSepTime){
+		timeSinceShot = Time.time - startTime;
+		if(target != null && timeSinceShot >= attackSepTime){
 			foreach (Transform firePoint in firePoints){
 				if(firePoint != null){
 					targetDir = target.position-firePoint.position;
@@ -75,7 +75,7 @@ public class cEnemyBase : cCreatureBase {
 				}
 			}
 			startTime = Time.time;
-			shootTimeLeft = 0;
+			timeSinceShot = 0;
 		}
 	}
 	
@@ -92,11 +92,11 @@ public class cEnemyBase : cCreatureBase {
 			{
 				// Air deaths spawn the effect at height 4. Ground deaths use the prefab's own
 				// height.
-				GameObject temp = Instantiate(deathParticle, new Vector3(this.transform.position.x,4,this.transform.position.z), deathParticle.transform.rotation) as GameObject;
+				Instantiate(deathParticle, new Vector3(this.transform.position.x,4,this.transform.position.z), deathParticle.transform.rotation);
 			}
 			else	
 			{
-				GameObject temp = Instantiate(deathParticle, new Vector3(this.transform.position.x,deathParticle.transform.position.y,this.transform.position.z), deathParticle.transform.rotation) as GameObject;
+				Instantiate(deathParticle, new Vector3(this.transform.position.x,deathParticle.transform.position.y,this.transform.position.z), deathParticle.transform.rotation);
 			}
 		}
 		

@@ -40,8 +40,8 @@ public class cTowerBase : cCreatureBase
         }
 
         base.Update();
-        shootTimeLeft = Time.time - startTime;
-        if (shootTimeLeft >= attackSepTime)
+        timeSinceShot = Time.time - startTime;
+        if (timeSinceShot >= attackSepTime)
         {
             foreach (Transform firePoint in firePoints)
             {
@@ -50,7 +50,7 @@ public class cTowerBase : cCreatureBase
             // startTime is not moved while paused, so the first unpaused frame after a long pause
             // can fire at once.
             startTime = Time.time;
-            shootTimeLeft = 0;
+            timeSinceShot = 0;
         }
 
     } 
@@ -90,16 +90,14 @@ public class cTowerBase : cCreatureBase
 
             gameController.ulHUD.SetActive(true);
 
-            UpLevelHUD ulhud = gameController.ulHUD.GetComponent<UpLevelHUD>();
-            ulhud.target = gameObject.transform;
+            gameController.ulHUD.GetComponent<UpLevelHUD>().target = gameObject.transform;
             gameController.isHaveUphud = true;
         }
         else
         {
             gameController.ulHUD.SetActive(true);
 
-            UpLevelHUD ulhud = gameController.ulHUD.GetComponent<UpLevelHUD>();
-            ulhud.target = gameController.transform;
+            gameController.ulHUD.GetComponent<UpLevelHUD>().target = gameController.transform;
             gameController.isHaveUphud = false;
         }
     }

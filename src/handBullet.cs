@@ -54,18 +54,18 @@ public class handBullet : cBulletBase
             {
                 if (creature.isAir)
                 {
-                    GameObject prefabs = Instantiate(boomRJ, transform.position, boomRJ.transform.rotation) as GameObject;
+                    Instantiate(boomRJ, transform.position, boomRJ.transform.rotation);
                 }
                 else {
                     // Ground enemies get the explosion at y 0, and air enemies get it at the
                     // bullet's own height.
-                    GameObject prefabs = Instantiate(boomRJ, new Vector3(transform.position.x, 0, transform.position.z), boomRJ.transform.rotation) as GameObject;
+                    Instantiate(boomRJ, new Vector3(transform.position.x, 0, transform.position.z), boomRJ.transform.rotation);
                 }
             }
             else
             {
                 // Non-enemy targets always get the boomGS effect at ground level.
-                GameObject prefabs = Instantiate(boomGS, new Vector3(transform.position.x, 0, transform.position.z), boomGS.transform.rotation) as GameObject;
+                Instantiate(boomGS, new Vector3(transform.position.x, 0, transform.position.z), boomGS.transform.rotation);
             }
 
             if (creature.curHp != 0)
@@ -115,8 +115,8 @@ public class handBullet : cBulletBase
             }
 
             Vector3 target_position = target.position + new Vector3(0, center.y, 0);
-            float delay = 30f * Time.deltaTime;
-            fMoved += delay;
+            float step = 30f * Time.deltaTime;
+            fMoved += step;
 
             Vector3 bullet_position = transform.position;
 
@@ -153,7 +153,7 @@ public class handBullet : cBulletBase
                 bullet_position.x = target.position.x;
             }
 
-            bullet_position.z += (target.position.z > transform.position.z ? 1 : -1) * delay;
+            bullet_position.z += (target.position.z > transform.position.z ? 1 : -1) * step;
             transform.position = bullet_position;
         }
         else if (target == null)
