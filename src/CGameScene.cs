@@ -12,7 +12,7 @@ public class CGameScene : MonoBehaviour
 	public UILabel sk4Label;	//技能4
 	public UILabel curleLabel;	//当前关卡
     public UILabel levelProcess;//关卡进度
-    private int targetGroupNum;
+    private int shownGroupNum;
     private float fDelta;
 	// Use this for initialization
 	void Start ()
@@ -21,7 +21,7 @@ public class CGameScene : MonoBehaviour
         // Without a current level no buttons are set up, and they stay as placed in the scene.
         if (CurrentLevel == null)
             return;
-        LevelData punter = CurrentLevel.GetComponent<LevelData>();
+        LevelData levelData = CurrentLevel.GetComponent<LevelData>();
 		// Slots slot_tb1 to slot_tb6 map one-to-one to validBuildings by index; a level with fewer
 		// units hides the extra slots, and units beyond six get no button.
 		for(int i=0;i<6;++i)    //在左侧栏布置各种炸弹/士兵的按钮
@@ -30,11 +30,11 @@ public class CGameScene : MonoBehaviour
             // A missing slot object is skipped, which leaves that unit with no button.
             if (bt == null)
                 continue;
-			if(i < punter.validBuildings.Count)
+			if(i < levelData.validBuildings.Count)
 			{
 				bt.SetActive(true);
-                bt.GetComponentInChildren<cTowerButton>().OnSetBindedSoldier(punter.validBuildings[i]);	
-				SoldierData unitData = punter.validBuildings[i].GetComponent<SoldierData>();
+                bt.GetComponentInChildren<cTowerButton>().OnSetBindedSoldier(levelData.validBuildings[i]);	
+				SoldierData unitData = levelData.validBuildings[i].GetComponent<SoldierData>();
 				string icon = unitData.spriteName;
 				// An empty sprite name keeps whatever image the button already has.
 				if(icon != string.Empty)
@@ -69,13 +69,13 @@ public class CGameScene : MonoBehaviour
             fDelta = 0f;
             // The shown count only rises toward curGroup and is never lowered, so it lags the real
             // wave until it catches up.
-            if(targetGroupNum < GameManager.Instance.curGroup)
+            if(shownGroupNum < GameManager.Instance.curGroup)
             {
-                ++targetGroupNum;
+                ++shownGroupNum;
             }
         }
         //关卡次数
-        levelProcess.text = targetGroupNum + "/" + GameManager.Instance.maxGroup;
+        levelProcess.text = shownGroupNum + "/" + GameManager.Instance.maxGroup;
 		//当前关卡
 		curleLabel.text = GameManager.Instance.OnGetCurLevelData().levelName.ToString();
         //当前金币
