@@ -89,7 +89,7 @@ public class EnemyGroupData : MonoBehaviour {
 	/// gives 2, 3, 0, 1; otherwise a fixed row is used, or else a random one.
 	/// </summary>
 	public int GetCurPos(){
-		int rand;
+		int lane;
 		if (startDirectPos != DirectPos.RandomRow)
 		{
 			if(iCurPos == 0){
@@ -105,18 +105,18 @@ public class EnemyGroupData : MonoBehaviour {
 				}
 			}
 
-			rand = iCurPos - 1;
+			lane = iCurPos - 1;
 		}
 		else if (directPos != DirectPos.RandomRow)
 		{
-			rand = (int)directPos;
-			rand--;
+			lane = (int)directPos;
+			lane--;
 		}
 		else
 		{
-			rand = UnityEngine.Random.Range(0, 4);
+			lane = UnityEngine.Random.Range(0, 4);
 		}
-		return rand;
+		return lane;
 	}
 
 	public void OnTick(float fDeltaTime){
