@@ -205,8 +205,7 @@ public class LevelData : MonoBehaviour {
     /// </summary>
     public string levelDataKey(int iDiff)
     {
-        string sKey = mainLevelIndex + ":" + iDiff + ":" + this.levelName;
-        return sKey;
+        return mainLevelIndex + ":" + iDiff + ":" + this.levelName;
     }
 
     /// <summary>
@@ -214,9 +213,7 @@ public class LevelData : MonoBehaviour {
     /// </summary>
     public bool hasSuccessed(int iDiff)
     {
-        int iLockedNum = GameDataManager.Instance().OnGetIntValue(levelDataKey(iDiff));
-
-        return iLockedNum > 0;
+        return GameDataManager.Instance().OnGetIntValue(levelDataKey(iDiff)) > 0;
     }
 
 	// Use this for initialization
