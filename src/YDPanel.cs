@@ -67,10 +67,10 @@ public class YDPanel : MonoBehaviour
     /// <summary>
     /// Only sets the tween end points. It does not restart the hand animation.
     /// </summary>
-    public void handPos(Vector3 f, Vector3 t)
+    public void handPos(Vector3 from, Vector3 to)
     {
-        hand.GetComponent<TweenPosition>().from = f;
-        hand.GetComponent<TweenPosition>().to = t;
+        hand.GetComponent<TweenPosition>().from = from;
+        hand.GetComponent<TweenPosition>().to = to;
     }
     public void tipsClose()
     {
