@@ -23,7 +23,7 @@ public class UpBtn : MonoBehaviour
                 if (GameManager.Instance.mTotalMoney >= Globals.mDataCenter.ClickButton.transform.root.gameObject.GetComponent<cCreatureBase>().soldierData.levelUpCost)
                 {
                     Transform hud = transform.parent;
-                    GameObject tempObj = Instantiate(hud.GetComponent<UpLevelHUD>().upPS, Globals.mDataCenter.ClickButton.transform.position, hud.GetComponent<UpLevelHUD>().upPS.transform.rotation) as GameObject;
+                    Instantiate(hud.GetComponent<UpLevelHUD>().upPS, Globals.mDataCenter.ClickButton.transform.position, hud.GetComponent<UpLevelHUD>().upPS.transform.rotation);
                     AudioManager.Play2D(AudioManager.GSJZ);
                     // The level-up happens before the cost is taken, and the cost is read again
                     // from soldierData at that point.

@@ -68,7 +68,7 @@ public class cTowerPos : MonoBehaviour {
                     return;
                 }
                 GameObject obj = Instantiate(gameController.selectedTower.bindedSoldier, transform.position, gameController.selectedTower.bindedSoldier.transform.rotation) as GameObject;
-                GameObject buildP = Instantiate(buildPS, transform.position, buildPS.transform.rotation) as GameObject;
+                Instantiate(buildPS, transform.position, buildPS.transform.rotation);
                 
                 if(gameController.isYDING)
                 {
