@@ -67,7 +67,7 @@ public class cTowerPos : MonoBehaviour {
                 {
                     return;
                 }
-                GameObject obj = Instantiate(gameController.selectedTower.bindedSoldier, transform.position, gameController.selectedTower.bindedSoldier.transform.rotation) as GameObject;
+                GameObject tower = Instantiate(gameController.selectedTower.bindedSoldier, transform.position, gameController.selectedTower.bindedSoldier.transform.rotation) as GameObject;
                 Instantiate(buildPS, transform.position, buildPS.transform.rotation);
                 
                 if(gameController.isYDING)
@@ -79,7 +79,7 @@ public class cTowerPos : MonoBehaviour {
                 //建塔提示
                 AudioManager.Play2D(AudioManager.JZWC);
                 Globals.mDataCenter.IsTowerUiSelected = false;
-                SoldierData data = obj.GetComponentInChildren<SoldierData>();
+                SoldierData data = tower.GetComponentInChildren<SoldierData>();
                 // If the prefab has no SoldierData, the tower and effect stay spawned but no money
                 // is spent and the tile is not marked as taken.
                 if (data == null)
@@ -87,7 +87,7 @@ public class cTowerPos : MonoBehaviour {
 
                 data.pos = this;
                 data.row = row;
-                curBuilding = obj;
+                curBuilding = tower;
                 GameManager.Instance.mTotalMoney -= soldierData.formatedCost;//减钱
                 //创建士兵后取消按钮选中状态
                 gameController.SetCreateSoldier(null);
