@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class PictureShowEffect : MonoBehaviour {
 	
-	private bool iftrue;
+	private bool fadingIn;
 	private float durations;
 	// Use this for initialization
 	void Start () {
@@ -10,7 +10,7 @@ public class PictureShowEffect : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		if(iftrue)
+		if(fadingIn)
 		{
 			durations += Time.deltaTime;
 			if(durations > .005f)
@@ -20,7 +20,7 @@ public class PictureShowEffect : MonoBehaviour {
 					this.gameObject.GetComponent<UIPanel>().alpha += .05f; 
 				}else{
 					
-				iftrue = false;
+				fadingIn = false;
 				}
 			}
 			
@@ -30,7 +30,7 @@ public class PictureShowEffect : MonoBehaviour {
 	
 	void OnEnable()
 	{
-		iftrue = true;
+		fadingIn = true;
 		timeDown.timeDownCompleted = false;
 		
 	}
