@@ -172,36 +172,36 @@ public class cMainController : MonoBehaviour
 					Vector3 pos = startPos;
                     pos.x -= brickSize * i;
 					pos.z -= brickSize * j;
-					GameObject obj = Instantiate(brickPre) as GameObject;
-					obj.transform.position = pos;
-                    cTowerPos comp = obj.GetComponent<cTowerPos>();
+					GameObject brick = Instantiate(brickPre) as GameObject;
+					brick.transform.position = pos;
+                    cTowerPos towerPos = brick.GetComponent<cTowerPos>();
                     //新手引导部分，只有指定的砖块才能被选中
                     if (isYDING)
                     {
-                        comp.canSet = false;
+                        towerPos.canSet = false;
                         // During the tutorial only the tile near (-6.551, 19.90), lane 3 of row 0,
                         // stays buildable; the narrow bounds absorb float error from the repeated
                         // 4.4 steps.
-                        if (obj.transform.position.x > -6.56f)
+                        if (brick.transform.position.x > -6.56f)
                         {
-                            if (obj.transform.position.x < -6.55f)
+                            if (brick.transform.position.x < -6.55f)
                             {
-                                if (obj.transform.position.z < 20)
+                                if (brick.transform.position.z < 20)
                                 {
-                                    if (obj.transform.position.z > 19.9f)
+                                    if (brick.transform.position.z > 19.9f)
                                     {
-                                        comp.canSet = true;
+                                        towerPos.canSet = true;
                                     }
                                 }
                             }
                         }
                     }
-                    else comp.canSet = true;
-                    if (comp != null)
+                    else towerPos.canSet = true;
+                    if (towerPos != null)
                     {
-                        comp.row = GameDefs.ROWS[i];
+                        towerPos.row = GameDefs.ROWS[i];
                     }
-					poses.Add(obj);
+					poses.Add(brick);
 				}
 			}
         }
@@ -258,12 +258,12 @@ public class cMainController : MonoBehaviour
     {
         lastGroup = null;
         LevelData mLevelData = curLevel.GetComponent<LevelData>();
-        foreach (GameObject obj in mLevelData.enemyGroups)
+        foreach (GameObject groupPrefab in mLevelData.enemyGroups)
         {
-            GameObject eg = Instantiate(obj) as GameObject;
-            dependingGroupDatas.Add(eg.GetComponent<EnemyGroupData>());
-            eg.GetComponent<EnemyGroupData>().lastGroup = lastGroup;
-            lastGroup = eg.GetComponent<EnemyGroupData>();
+            GameObject group = Instantiate(groupPrefab) as GameObject;
+            dependingGroupDatas.Add(group.GetComponent<EnemyGroupData>());
+            group.GetComponent<EnemyGroupData>().lastGroup = lastGroup;
+            lastGroup = group.GetComponent<EnemyGroupData>();
         }
     }
 
@@ -350,27 +350,27 @@ public class cMainController : MonoBehaviour
                     {
                         if (enemyGroupData.CanValidNow())
                         {
-                            GameObject obj = enemyGroupData.GetOneEnemy();
+                            GameObject enemyPrefab = enemyGroupData.GetOneEnemy();
 
                             // A null enemy means the group gave nothing this tick; the remaining
                             // groups still get ticked.
-                            if (obj == null) continue;
+                            if (enemyPrefab == null) continue;
 
                             int curPos = enemyGroupData.GetCurPos();
 
                             startPos = new Vector3(enemySpawnX[curPos], 0f, enemySpawnZ);
 
                             GameObject enemyObj;
-                            if (!obj.GetComponent<EnemyData>().isboss)
+                            if (!enemyPrefab.GetComponent<EnemyData>().isboss)
                             {
-                                enemyObj = Instantiate(obj, startPos, Quaternion.identity) as GameObject;
+                                enemyObj = Instantiate(enemyPrefab, startPos, Quaternion.identity) as GameObject;
                             }
                             else
                             {
                                 // Bosses ignore their lane's x and spawn near the centre line, but
                                 // still take the lane's row.
                                 startPos = new Vector3(-0.051566f, 0f, enemySpawnZ);
-                                enemyObj = Instantiate(obj, startPos, Quaternion.identity) as GameObject;
+                                enemyObj = Instantiate(enemyPrefab, startPos, Quaternion.identity) as GameObject;
                             }
                             CreatureData data = enemyObj.GetComponent<CreatureData>();
                             data.row = GameDefs.ROWS[curPos];
