@@ -372,8 +372,7 @@ public class cMainController : MonoBehaviour
                                 startPos = new Vector3(-0.051566f, 0f, enemySpawnZ);
                                 enemyObj = Instantiate(enemyPrefab, startPos, Quaternion.identity) as GameObject;
                             }
-                            CreatureData data = enemyObj.GetComponent<CreatureData>();
-                            data.row = GameDefs.ROWS[curPos];
+                            enemyObj.GetComponent<CreatureData>().row = GameDefs.ROWS[curPos];
                         }
                         else continue;
                     }
