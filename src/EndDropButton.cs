@@ -135,8 +135,8 @@ public class EndDropButtonConfirmorCancel : MonoBehaviour {
 		// 1 goes to the main scene on the prisoner panel; 2 goes back to the result panel.
 		if (confirmOrcancel == 1)
         {
-			Globals.ChangeScene("S_ZhuJieMian01", false);
-			UIManager.globalCurPanelName = "Zhanfanying";
+			Globals.ChangeScene(GameDefs.Scene_Start, false);
+			UIManager.globalCurPanelName = GameDefs.Panel_Zhanfanying;
 			UIManager.globalCurPanelType = false;
         }
         else if (confirmOrcancel == 2)

@@ -19,7 +19,7 @@ public class NextLevelBtn : MonoBehaviour
         }
 
         //显示加载面板
-        Globals.OnShowPanel("LoadingPanel", true);
+        Globals.OnShowPanel(GameDefs.Panel_Loading, true);
         //场景切换
         Globals.ChangeScene(GameManager.Instance.OnGetCurLevelData().levelSceneName, true);
     }

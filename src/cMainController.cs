@@ -564,8 +564,8 @@ public class cMainController : MonoBehaviour
 
     public static void changeToResultPanel()
     {
-        Globals.ChangeScene("S_ZhuJieMian01", false);
-        UIManager.globalCurPanelName = "ResultPanel";
+        Globals.ChangeScene(GameDefs.Scene_Start, false);
+        UIManager.globalCurPanelName = GameDefs.Panel_Result;
         UIManager.globalCurPanelType = true;
     }
 
