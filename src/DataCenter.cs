@@ -34,18 +34,18 @@ public class DataCenter : MonoBehaviour
     }
 
     /// <summary>
-    /// Shake strength mS drops by mSD every frame. For example, mS = 50 and mSD = 5 give ten frames
+    /// Shake strength drops by decay every frame. For example, strength 50 and decay 5 give ten frames
     /// of shake. The camera returns to the position it had at the start.
     /// </summary>
-    public void Shake(int mS, int mSD)
+    public void Shake(int strength, int decay)
     {
         Camera lastCam = mCam;
         mCam = NGUITools.FindCameraForLayer(1);
         // A shake already running on this camera keeps the home position it saved.
         if (!Shaking || mCam != lastCam) InitPos = mCam.transform.position;
-        shake = mS;
-        constShake = mS;
-        ShakeDecay = mSD;
+        shake = strength;
+        constShake = strength;
+        ShakeDecay = decay;
         Shaking = true;
     }
 
