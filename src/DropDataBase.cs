@@ -183,11 +183,10 @@ public class DropDataBase : MonoBehaviour
 					{
 						GameManager.Instance.ifDropCriminalPanelShow = true;
 						
-						GameObject obj;
-						obj = Instantiate(dropbut) as GameObject;
-						obj.transform.parent = mainController.enddroppanel.transform;
-						obj.transform.localScale = new Vector3(1, 1, 1);
-						obj.transform.localPosition = new Vector3(0, 0, -100);
+						GameObject drop = Instantiate(dropbut) as GameObject;
+						drop.transform.parent = mainController.enddroppanel.transform;
+						drop.transform.localScale = new Vector3(1, 1, 1);
+						drop.transform.localPosition = new Vector3(0, 0, -100);
 					}
 				}
 				else
@@ -196,11 +195,10 @@ public class DropDataBase : MonoBehaviour
 					// The reward panel reads endDropCount to print the amount in its message.
 					GameManager.Instance.endDropCount = value;
 					
-					GameObject obj;
-					obj = Instantiate(dropbut) as GameObject;
-					obj.transform.parent = mainController.enddroppanel.transform;
-					obj.transform.localScale = new Vector3(1, 1, 1);
-					obj.transform.localPosition = new Vector3(0, 0, -100);
+					GameObject drop = Instantiate(dropbut) as GameObject;
+					drop.transform.parent = mainController.enddroppanel.transform;
+					drop.transform.localScale = new Vector3(1, 1, 1);
+					drop.transform.localPosition = new Vector3(0, 0, -100);
 				}
 			}
 			else
