@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class CameraMove : MonoBehaviour
 {
-    float time;
+    float nextUpdateTime;
     string fps;
     int fpsNum;
     float oriTime;
@@ -11,7 +11,7 @@ public class CameraMove : MonoBehaviour
     // Use this for initialization
     void Start()
     {
-        time = 0.5f;
+        nextUpdateTime = 0.5f;
         fps = "0";
         fpsNum = 0;
         oriTime = -1;
@@ -37,9 +37,9 @@ public class CameraMove : MonoBehaviour
         {
             endTime += Time.deltaTime;
         }
-        if (Time.time > time)
+        if (Time.time > nextUpdateTime)
         {
-            time = Time.time + 0.5f;
+            nextUpdateTime = Time.time + 0.5f;
             fps = (fpsNum / (endTime - oriTime)).ToString();
             fpsNum = 0;
             oriTime = -1;
