@@ -11,7 +11,7 @@ public class cAtomBtn : MonoBehaviour {
     public bool isClick = false;
     public cMainController gameController;
 
-	float TimeLeft;//离cd结束还有多长时间
+	float TimeElapsed;//cd开始后已过了多长时间
     public float TimeSeconds;//cd总时间
     public GameObject spirte;//背景图
     GameObject at;//挂在的粒子体
@@ -38,7 +38,7 @@ public class cAtomBtn : MonoBehaviour {
 		spBGD = spirte.GetComponent<UISprite>();
 
         // Starting at the full cooldown shows the button as ready (fill 1) on the first frame.
-        TimeLeft = TimeSeconds;
+        TimeElapsed = TimeSeconds;
         InitAtomRender();
 
         gameController = GameObject.Find("MainController").gameObject.GetComponent<cMainController>();
@@ -72,11 +72,11 @@ public class cAtomBtn : MonoBehaviour {
 			AudioManager.Play2D(AudioManager.HDBZ);
             isOn = true;
 			canHit = false;
-			TimeLeft = 0;
+			TimeElapsed = 0;
             //震动
 			Globals.mDataCenter.Shake(1000,20);
 			//如果进度达到100%，进行清除处理
-			spBGD.fillAmount = TimeLeft / TimeSeconds;
+			spBGD.fillAmount = TimeElapsed / TimeSeconds;
 
             // Flags the press for the guided flow only while isYDING is set.
             if(gameController.isYDING) isClick = true;
@@ -154,17 +154,17 @@ public class cAtomBtn : MonoBehaviour {
 		// 冷却倒计时
 		if( !canHit ) {
 
-			TimeLeft += Time.deltaTime;
+			TimeElapsed += Time.deltaTime;
 
-			if (TimeLeft >= TimeSeconds)
+			if (TimeElapsed >= TimeSeconds)
 			  {
 				    // Clamped so the fill never goes above 1.
-				    TimeLeft = TimeSeconds;
+				    TimeElapsed = TimeSeconds;
 					canHit = true;
 			  }
 		}
 
-		spBGD.fillAmount = TimeLeft / TimeSeconds;
+		spBGD.fillAmount = TimeElapsed / TimeSeconds;
 
 
 		if(isOn)

@@ -12,7 +12,7 @@ public class cFreezrBtn : MonoBehaviour {
     public cMainController gameController;
 
 
-    float TimeLeft;//离cd结束还有多长时间
+    float TimeElapsed;//cd开始后已过了多长时间
     public float TimeSeconds;//cd时间长度
     public GameObject spirte;//背景
     public GameObject mTX;	//挂在的特效 
@@ -37,7 +37,7 @@ public class cFreezrBtn : MonoBehaviour {
         spBGD = spirte.GetComponent<UISprite>();
 
         // Starting at the full cooldown shows the button as ready before any press.
-        TimeLeft = TimeSeconds;
+        TimeElapsed = TimeSeconds;
 
         txPan = mTX.GetComponent<UIPanel>();
         txPan.enabled = false;         
@@ -67,10 +67,10 @@ public class cFreezrBtn : MonoBehaviour {
 
                 canHit = false;
                 // Resetting to 0 also restarts the sky fade in Update, which is keyed off
-                // TimeLeft.
-                TimeLeft = 0;
+                // TimeElapsed.
+                TimeElapsed = 0;
                 //如果进度达到100%，进行清除处理
-                spBGD.fillAmount = TimeLeft / TimeSeconds;
+                spBGD.fillAmount = TimeElapsed / TimeSeconds;
 
                 // Enemies stay frozen for TimeSeconds, so the freeze lasts exactly as long as the
                 // cooldown.
@@ -167,13 +167,13 @@ public class cFreezrBtn : MonoBehaviour {
     // Update is called once per frame
     void Update()
     {
-        // The fade reads TimeLeft, which the cooldown block below advances. Alpha is 6
+        // The fade reads TimeElapsed, which the cooldown block below advances. Alpha is 6
         // times the elapsed fraction, so it reaches 1 after a sixth of the cooldown; for example,
         // 1 of 6 seconds gives 1.
-        if (TimeLeft <= 0.85f * TimeSeconds)
+        if (TimeElapsed <= 0.85f * TimeSeconds)
         { 
             //当天空亮的时候，天空透明度取6倍时间
-            txPan.alpha = (TimeLeft / TimeSeconds) * 6;
+            txPan.alpha = (TimeElapsed / TimeSeconds) * 6;
         }
         else if (TimerTypeManager.Instance.OnCheckTimerPause(ETimerType.NormalType) == false)//if not continue play ,那么天空不会逐渐变暗
         {
@@ -186,20 +186,20 @@ public class cFreezrBtn : MonoBehaviour {
 		// 冷却倒计时
 		if( !canHit ) {
 
-            TimeLeft += Time.deltaTime;
+            TimeElapsed += Time.deltaTime;
 
-			if (TimeLeft >= TimeSeconds) {
+			if (TimeElapsed >= TimeSeconds) {
 
 						canHit = true;
 
                         //天空变暗，关闭特效
                         txPan.enabled = false;
-                        // The panel is hidden when the cooldown ends; TimeLeft is not clamped
+                        // The panel is hidden when the cooldown ends; TimeElapsed is not clamped
                         // here, so the fill can pass 1 a little.
                         txPan.alpha = 0;//消失                        
 			}     
 		}
 
-		spBGD.fillAmount = TimeLeft / TimeSeconds;
+		spBGD.fillAmount = TimeElapsed / TimeSeconds;
 	}
 }

@@ -14,7 +14,7 @@ public class cWudiBtn : MonoBehaviour {
     /// </summary>
     static bool canHit;//当按下之后需要有个cd时间
 
-    float TimeLeft;//离cd结束还有多长时间
+    float TimeElapsed;//cd开始后已过了多长时间
     public float TimeSeconds;//cd时间
     public GameObject spirte;//背景
     public GameObject mTX;
@@ -48,7 +48,7 @@ public class cWudiBtn : MonoBehaviour {
 		canHit = true;
 		spBGD = spirte.GetComponent<UISprite>();
 
-        TimeLeft = TimeSeconds;
+        TimeElapsed = TimeSeconds;
 
         gameController = GameObject.Find("MainController").gameObject.GetComponent<cMainController>();
 	}
@@ -68,10 +68,10 @@ public class cWudiBtn : MonoBehaviour {
 				isOn = true;
 				canHit = false;
 
-				TimeLeft = 0;
+				TimeElapsed = 0;
 
 				//如果进度达到100%，进行清除处理
-				spBGD.fillAmount = TimeLeft / TimeSeconds;
+				spBGD.fillAmount = TimeElapsed / TimeSeconds;
 
 
                 if(gameController.isYDING) isClick = true;
@@ -150,16 +150,16 @@ public class cWudiBtn : MonoBehaviour {
         // 冷却倒计时
 		if( !canHit ) {
 
-			TimeLeft += Time.deltaTime;
+			TimeElapsed += Time.deltaTime;
 
-			if (TimeLeft >= TimeSeconds)
+			if (TimeElapsed >= TimeSeconds)
 			  {
-				    TimeLeft = TimeSeconds;
+				    TimeElapsed = TimeSeconds;
 					canHit = true;
 			  }
 		}
 
-		spBGD.fillAmount = TimeLeft / TimeSeconds;
+		spBGD.fillAmount = TimeElapsed / TimeSeconds;
 		
 		//对应的按钮可以点击，则当特效可以播放时
 		if(canHit)
