@@ -4,7 +4,7 @@ public class cAddMoneyBtn : MonoBehaviour {
     public GameObject moneyPS;
     public bool isClick;
     public cMainController gameController;
-    private float TimeLeft;
+    private float TimeElapsed;
     public float TimeSeconds;
     private GameObject money;
     bool canHit = true;  
@@ -104,12 +104,12 @@ public class cAddMoneyBtn : MonoBehaviour {
 	void Update () {
         if (!canHit)
         {
-            // TimeLeft counts while clicks are locked, and starts again from 0 once they reopen.
-            this.TimeLeft += Time.deltaTime;   // 取得每帧的间隔时间.
-            if (this.TimeLeft >= this.TimeSeconds)   // 如果超过设定的秒数，则可再次点击.
+            // TimeElapsed counts while clicks are locked, and starts again from 0 once they reopen.
+            TimeElapsed += Time.deltaTime;   // 取得每帧的间隔时间.
+            if (TimeElapsed >= TimeSeconds)   // 如果超过设定的秒数，则可再次点击.
             {
                 canHit = true;
-                this.TimeLeft = 0;
+                TimeElapsed = 0;
             }
         }
 	
