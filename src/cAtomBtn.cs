@@ -14,7 +14,7 @@ public class cAtomBtn : MonoBehaviour {
 	float TimeElapsed;//cd开始后已过了多长时间
     public float TimeSeconds;//cd总时间
     public GameObject spirte;//背景图
-    GameObject at;//挂在的粒子体
+    GameObject atomEffect;//挂在的粒子体
 
 /// <summary>
 /// The sp BGD.
@@ -47,15 +47,15 @@ public class cAtomBtn : MonoBehaviour {
 	void InitAtomRender()
 	{
 		//创建对象
-		at = Instantiate(pps,new Vector3(-2.49f, 1.2f, -5.95f),pps.transform.rotation) as GameObject;
+		atomEffect = Instantiate(pps,new Vector3(-2.49f, 1.2f, -5.95f),pps.transform.rotation) as GameObject;
 		//不要发射
-		at.GetComponent<ParticleSystem>().Stop();
+		atomEffect.GetComponent<ParticleSystem>().Stop();
 		
 	}
 	void PlayAtom()
 	{
 		//发射
-		at.GetComponent<ParticleSystem>().Play();
+		atomEffect.GetComponent<ParticleSystem>().Play();
 	}
 
 
