@@ -9,7 +9,7 @@ public class SDKAgent : MonoBehaviour
 	#region 变量参数
     public static PlatFormEnum mPlatFormEnum;
 	public static MobileOperatorEnum mMobileOperatorEnum;
-    private AndroidJavaObject ucApis;
+    private AndroidJavaObject sinaApis;
     private string sinaMessage;
     private AndroidJavaObject mmApis;//MM调用类
     private string mmMessage;
@@ -49,9 +49,9 @@ public class SDKAgent : MonoBehaviour
         account = TDGAAccount.SetAccount(string.Format("{0}_Android",TalkingDataGA.GetDeviceId()));
         account.SetAccountType(AccountType.ANONYMOUS);
         AndroidJavaClass jc = new AndroidJavaClass("com.bratedex.uaa.sina.SinaWeiboApis");
-        ucApis = jc.CallStatic<AndroidJavaObject>("getInstance");
-        ucApis.Call("setEventTarget", "Globals");
-        ucApis.Call("setEventCallback", "onAuuCallback");
+        sinaApis = jc.CallStatic<AndroidJavaObject>("getInstance");
+        sinaApis.Call("setEventTarget", "Globals");
+        sinaApis.Call("setEventCallback", "onAuuCallback");
         if (mPlatFormEnum == PlatFormEnum.ANDROID_SMS)
         {
             AndroidJavaClass jc2 = new AndroidJavaClass("com.bratedex.uaa.smscrazy.SmsCrazyDemo");
@@ -78,8 +78,8 @@ public class SDKAgent : MonoBehaviour
 	public void GetAuthorize(string message)
 	{
         sinaMessage = message;
-        ucApis.Call("Call", "init", "YOUR_SINA_APP_KEY");        
-        ucApis.Call("Call", "authorize");
+        sinaApis.Call("Call", "init", "YOUR_SINA_APP_KEY");        
+        sinaApis.Call("Call", "authorize");
     }
 
     public void BuyItem(string message)
@@ -127,7 +127,7 @@ public class SDKAgent : MonoBehaviour
     
     private void DisAuthorize()
 	{
-        ucApis.Call("Call", "dis_authorize");        
+        sinaApis.Call("Call", "dis_authorize");        
     }
 
     void OnDestroy()
@@ -137,7 +137,7 @@ public class SDKAgent : MonoBehaviour
 
     private void SendMessage()
 	{
-        ucApis.Call("Call", "update", string.Format("游戏分享信息 {0} {1}", sinaMessage, System.DateTime.Now));       
+        sinaApis.Call("Call", "update", string.Format("游戏分享信息 {0} {1}", sinaMessage, System.DateTime.Now));       
     }
     
     #region 回调方法
