@@ -135,7 +135,7 @@ public class SDKAgent : MonoBehaviour
         TalkingDataGA.OnEnd();
     }
 
-    private void SendMessage()
+    private void ShareSinaMessage()
 	{
         sinaApis.Call("Call", "update", string.Format("游戏分享信息 {0} {1}", sinaMessage, System.DateTime.Now));       
     }
@@ -151,7 +151,7 @@ public class SDKAgent : MonoBehaviour
 				switch (fenge[0])
 				{
 		        case "auth_success":                  
-		            SendMessage();                  
+		            ShareSinaMessage();                  
 		            break;
 		        case "auth_exception":
 		        case "dis_auth_error":
