@@ -215,7 +215,7 @@ public class Globals : MonoBehaviour
         }
     }
 
-    bool temp;
+    bool lastFocusStatus;
     bool isfirst = true;
     private float timeScaleTemp = 1f;
     void OnApplicationFocus(bool focusStatus)
@@ -227,11 +227,11 @@ public class Globals : MonoBehaviour
         if (isfirst)
         {
             isfirst = false;
-            temp = focusStatus;
+            lastFocusStatus = focusStatus;
         }
         else
         {
-            if (temp == focusStatus) { }
+            if (lastFocusStatus == focusStatus) { }
 
             else if (!focusStatus)
             {
@@ -244,7 +244,7 @@ public class Globals : MonoBehaviour
                 Time.timeScale = timeScaleTemp;
             }
 
-            temp = focusStatus;
+            lastFocusStatus = focusStatus;
         }
 
 
