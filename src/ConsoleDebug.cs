@@ -83,9 +83,8 @@ public class ConsoleDebug : MonoBehaviour {
         {
             // A doubled space yields an empty token, so "cby  1" sends an empty string to
             // int.Parse and the error is logged.
-            string[] dd = sCmd.Split(' ');
-            string cmd = dd[0];
-            ConsoleCmd(cmd, dd);
+            string[] sCmds = sCmd.Split(' ');
+            ConsoleCmd(sCmds[0], sCmds);
         }
     }
 
