@@ -155,35 +155,35 @@ public class ConsoleDebug : MonoBehaviour {
     //添加金钱
     void AddMoney(string[] cmds)
     {
-        int num;
+        int amount;
 
         // With no amount given, 1000 is added. A negative amount subtracts.
-        if (cmds.Length < 2) num = 1000;
-        else num = int.Parse(cmds[1]);
+        if (cmds.Length < 2) amount = 1000;
+        else amount = int.Parse(cmds[1]);
 
-        GameManager.Instance.mTotalMoney += num;
+        GameManager.Instance.mTotalMoney += amount;
     }
 
     //添加星星
     void AddStar(string[] cmds)
     {
-        int num;
+        int amount;
 
-        if (cmds.Length < 2) num = 1000;
-        else num = int.Parse(cmds[1]);
+        if (cmds.Length < 2) amount = 1000;
+        else amount = int.Parse(cmds[1]);
 
-        GameManager.Instance.storedStarNum += num;
+        GameManager.Instance.storedStarNum += amount;
     }
 
     //添加Diamond
     void AddDiamond(string[] cmds)
     {
-        int num;
+        int amount;
 
-        if (cmds.Length < 2) num = 1000;
-        else num = int.Parse(cmds[1]);
+        if (cmds.Length < 2) amount = 1000;
+        else amount = int.Parse(cmds[1]);
 
-        GameManager.Instance.diamond += num;
+        GameManager.Instance.diamond += amount;
     }
 
     //清空文本
