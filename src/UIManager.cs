@@ -89,15 +89,13 @@ public class UIManager : MonoBehaviour
                 -90);
 
 
-                UIAnchor[] anchor = go.GetComponentsInChildren<UIAnchor>();
-                foreach (UIAnchor item in anchor)
+                foreach (UIAnchor item in go.GetComponentsInChildren<UIAnchor>())
                 {
                     item.uiCamera = uiCamera;
                 }
 
 
-                UIStretch[] stretch = go.GetComponentsInChildren<UIStretch>();
-                foreach (UIStretch item in stretch)
+                foreach (UIStretch item in go.GetComponentsInChildren<UIStretch>())
                 {
                     item.uiCamera = uiCamera;
                 }
