@@ -62,9 +62,9 @@ public class GameDataManager
         {
             return 0;
         }
-        long fresult;
-        long.TryParse(DecryptKey(PlayerPrefs.GetString(EncryptKey(sKey))), out fresult);
-        return fresult;
+        long lresult;
+        long.TryParse(DecryptKey(PlayerPrefs.GetString(EncryptKey(sKey))), out lresult);
+        return lresult;
     }
 
     public string OnGetStringValue(string sKey)
@@ -97,9 +97,9 @@ public class GameDataManager
         PlayerPrefs.SetString(EncryptKey(sKey), EncryptKey(fValue.ToString()));
     }
 
-    public void OnSetValue(string sKey, long fValue)
+    public void OnSetValue(string sKey, long lValue)
     {
-        PlayerPrefs.SetString(EncryptKey(sKey), EncryptKey(fValue.ToString()));
+        PlayerPrefs.SetString(EncryptKey(sKey), EncryptKey(lValue.ToString()));
     }
 
     public void OnSetValue(string sKey, string sValue)
