@@ -119,7 +119,7 @@ public class AudioManager : MonoBehaviour
     //怪 继续声音
     public static void Continue()
     {
-        if (!GameDataManager.Instance().OnGetBoolValue("DataKey_Sounds"))
+        if (!GameDataManager.Instance().OnGetBoolValue(GameDefs.DataKey_Sounds))
         {
             return;
         }
@@ -129,7 +129,7 @@ public class AudioManager : MonoBehaviour
     //控制暂停 继续音效
     public static System.Collections.IEnumerator pauseForSeconds(float seconds)
     {
-        if (GameDataManager.Instance().OnGetBoolValue("DataKey_Sounds"))
+        if (GameDataManager.Instance().OnGetBoolValue(GameDefs.DataKey_Sounds))
         {
             audioSource.Pause();
             yield return new WaitForSeconds(seconds);

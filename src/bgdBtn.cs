@@ -7,7 +7,7 @@ public class bgdBtn : MonoBehaviour {
     
 	void Start () {
         // On start, the stored music setting is read back and applied.
-        isDown = GameDataManager.Instance().OnGetBoolValue("DataKey_BGM");
+        isDown = GameDataManager.Instance().OnGetBoolValue(GameDefs.DataKey_BGM);
         BgmManager.Mute(isDown);
         Debug.Log("bgdBtn>>>>>>" + isDown);
  
@@ -15,14 +15,14 @@ public class bgdBtn : MonoBehaviour {
     void OnClick()
     {
         isDown = !isDown;
-        GameDataManager.Instance().OnSetValue("DataKey_BGM", isDown);
+        GameDataManager.Instance().OnSetValue(GameDefs.DataKey_BGM, isDown);
         // The mute state is read back from storage, so it always matches what was just saved.
-        BgmManager.Mute(GameDataManager.Instance().OnGetBoolValue("DataKey_BGM"));
+        BgmManager.Mute(GameDataManager.Instance().OnGetBoolValue(GameDefs.DataKey_BGM));
         
 
     }
 	void Update () {
-        if (GameDataManager.Instance().OnGetBoolValue("DataKey_BGM"))
+        if (GameDataManager.Instance().OnGetBoolValue(GameDefs.DataKey_BGM))
         {
             sp.spriteName = "B_music0";
         }

@@ -10,19 +10,19 @@ public class soundBtn : MonoBehaviour {
 	public UISprite sp;
 	void Start () {
 		// Reads the saved value back and applies it.
-		isDown = GameDataManager.Instance().OnGetBoolValue("DataKey_Sounds");
+		isDown = GameDataManager.Instance().OnGetBoolValue(GameDefs.DataKey_Sounds);
 		AudioManager.Mute(isDown);
 	}
 	
 	void OnClick(){
 		
 		isDown = !isDown;
-		GameDataManager.Instance().OnSetValue("DataKey_Sounds",isDown);	
-		AudioManager.Mute(GameDataManager.Instance().OnGetBoolValue("DataKey_Sounds"));
+		GameDataManager.Instance().OnSetValue(GameDefs.DataKey_Sounds,isDown);	
+		AudioManager.Mute(GameDataManager.Instance().OnGetBoolValue(GameDefs.DataKey_Sounds));
 	}
 	
 	void Update () {
-		if(GameDataManager.Instance().OnGetBoolValue("DataKey_Sounds")==true){
+		if(GameDataManager.Instance().OnGetBoolValue(GameDefs.DataKey_Sounds)==true){
 			sp.spriteName = "B_sound0";
 		}else{
 			sp.spriteName = "B_sound1";
