@@ -210,7 +210,7 @@ public class ConsoleDebug : MonoBehaviour {
     //退出游戏
     void Quit(string[] cmds)
     {
-        Globals.OnShowPanelAdditive("UIQuit");
+        Globals.OnShowPanelAdditive(GameDefs.Panel_Quit);
     }
 
     //帮助

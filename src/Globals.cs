@@ -87,7 +87,7 @@ public class Globals : MonoBehaviour
 
         // Save defaults must exist before the first scene reads them.
         InitStaticData();
-        ChangeScene("S_ZhuJieMian01");
+        ChangeScene(GameDefs.Scene_Start);
         // The SDK is initialised after the scene change starts, because the load is asynchronous
         // and does not finish here.
         mSDKAgent.Init();//初始化SDK
@@ -125,7 +125,7 @@ public class Globals : MonoBehaviour
         if (Input.GetKey(KeyCode.A) && mTime <= 0.2f)
         {
             Time.timeScale = 0;
-            Globals.OnShowPanelAdditive("UIQuit");
+            Globals.OnShowPanelAdditive(GameDefs.Panel_Quit);
         }
 
 
@@ -133,7 +133,7 @@ public class Globals : MonoBehaviour
         if (Input.GetKey(KeyCode.Escape) && mTime <= 0.2)
         {
             Time.timeScale = 0;
-            Globals.OnShowPanelAdditive("UIQuit");
+            Globals.OnShowPanelAdditive(GameDefs.Panel_Quit);
         }
 
         mTime += Time.deltaTime;

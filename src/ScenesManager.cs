@@ -42,7 +42,7 @@ public class ScenesManager : MonoBehaviour
         {
             yield return async;
         }
-        Globals.mUIManager.OnHidePanel("LoadingPanel");
+        Globals.mUIManager.OnHidePanel(GameDefs.Panel_Loading);
         if (bEnterBattleField)
         {
             //如果进入战场，显示游戏UI
@@ -61,7 +61,7 @@ public class ScenesManager : MonoBehaviour
         {
             yield return async;
         }
-        Globals.mUIManager.OnHidePanel("LoadingPanel");
+        Globals.mUIManager.OnHidePanel(GameDefs.Panel_Loading);
 
     }
 }
