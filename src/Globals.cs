@@ -192,25 +192,25 @@ public class Globals : MonoBehaviour
         {
             GameDataManager.Instance().OnSetValue("Diamond", 20);
             //道具的数量，第一次进去给3个
-            GameDataManager.Instance().OnSetValue("DataKey_BoomNum", 3);//爆炸符
-            GameDataManager.Instance().OnSetValue("DataKey_FreezeNum", 3);//冰冻符
-            GameDataManager.Instance().OnSetValue("DataKey_WudiNum", 3);//无敌符
-            GameDataManager.Instance().OnSetValue("DataKey_MoneyNum", 3);//金币符
+            GameDataManager.Instance().OnSetValue(GameDefs.DataKey_BoomNum, 3);//爆炸符
+            GameDataManager.Instance().OnSetValue(GameDefs.DataKey_FreezeNum, 3);//冰冻符
+            GameDataManager.Instance().OnSetValue(GameDefs.DataKey_WudiNum, 3);//无敌符
+            GameDataManager.Instance().OnSetValue(GameDefs.DataKey_MoneyNum, 3);//金币符
             //无敌符只有“是否有无敌符可以领取”，领取完了置为零
-            GameDataManager.Instance().OnSetValue("DataKey_WudiCanRec", true);
+            GameDataManager.Instance().OnSetValue(GameDefs.DataKey_WudiCanRec, true);
 
             //冰冻符，只有“上一局是否通过了”=1”，是否有冰冻符可以领取“=？0？1
-            GameDataManager.Instance().OnSetValue("DataKey_FreezeCanRec", false);
+            GameDataManager.Instance().OnSetValue(GameDefs.DataKey_FreezeCanRec, false);
             //炸弹符，只有“上一局是否通关了”=3“，是否有炸弹符可以领取”=？0？1
-            GameDataManager.Instance().OnSetValue("DataKey_BoomCanRec", false);
-            GameDataManager.Instance().OnSetValue("DataKey_BGM", false);
-            GameDataManager.Instance().OnSetValue("DataKey_Sounds", false);
+            GameDataManager.Instance().OnSetValue(GameDefs.DataKey_BoomCanRec, false);
+            GameDataManager.Instance().OnSetValue(GameDefs.DataKey_BGM, false);
+            GameDataManager.Instance().OnSetValue(GameDefs.DataKey_Sounds, false);
             GameDataManager.Instance().OnSetValue("DataKey_FreezeIsBuy", false);
 
             GameDataManager.Instance().OnSetValue("DataKey_BoomIsBuy", false);
             GameDataManager.Instance().OnSetValue("DataKey_WudiIsBuy", false);
-            GameDataManager.Instance().OnSetValue("pg", 1);
-            GameDataManager.Instance().OnSetValue("xj", 1);
+            GameDataManager.Instance().OnSetValue(GameDefs.DataKey_Prisoner_Ganhua, 1);
+            GameDataManager.Instance().OnSetValue(GameDefs.DataKey_Prisoner_Xunjie, 1);
 
         }
     }
