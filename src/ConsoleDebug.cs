@@ -83,9 +83,8 @@ public class ConsoleDebug : MonoBehaviour {
         {
             // A doubled space yields an empty token, so "cby  1" sends an empty string to
             // int.Parse and the error is logged.
-            string[] dd = sCmd.Split(' ');
-            string cmd = dd[0];
-            ConsoleCmd(cmd, dd);
+            string[] sCmds = sCmd.Split(' ');
+            ConsoleCmd(sCmds[0], sCmds);
         }
     }
 
@@ -156,35 +155,35 @@ public class ConsoleDebug : MonoBehaviour {
     //添加金钱
     void AddMoney(string[] cmds)
     {
-        int num;
+        int amount;
 
         // With no amount given, 1000 is added. A negative amount subtracts.
-        if (cmds.Length < 2) num = 1000;
-        else num = int.Parse(cmds[1]);
+        if (cmds.Length < 2) amount = 1000;
+        else amount = int.Parse(cmds[1]);
 
-        GameManager.Instance.mTotalMoney += num;
+        GameManager.Instance.mTotalMoney += amount;
     }
 
     //添加星星
     void AddStar(string[] cmds)
     {
-        int num;
+        int amount;
 
-        if (cmds.Length < 2) num = 1000;
-        else num = int.Parse(cmds[1]);
+        if (cmds.Length < 2) amount = 1000;
+        else amount = int.Parse(cmds[1]);
 
-        GameManager.Instance.storedStarNum += num;
+        GameManager.Instance.storedStarNum += amount;
     }
 
     //添加Diamond
     void AddDiamond(string[] cmds)
     {
-        int num;
+        int amount;
 
-        if (cmds.Length < 2) num = 1000;
-        else num = int.Parse(cmds[1]);
+        if (cmds.Length < 2) amount = 1000;
+        else amount = int.Parse(cmds[1]);
 
-        GameManager.Instance.diamond += num;
+        GameManager.Instance.diamond += amount;
     }
 
     //清空文本
@@ -211,7 +210,7 @@ public class ConsoleDebug : MonoBehaviour {
     //退出游戏
     void Quit(string[] cmds)
     {
-        Globals.OnShowPanelAdditive("UIQuit");
+        Globals.OnShowPanelAdditive(GameDefs.Panel_Quit);
     }
 
     //帮助
