@@ -268,10 +268,10 @@ public class PrisonerScene : MonoBehaviour {
 		xunJieAnimator.oneLoopOverCb = OnLoopOverCb;
 		xunJieAnimator.Replay();
 		if(type == 0){
-			xunJieAnimator.AddFrameScript(GXCost,ChouZuiBaAgain);
+			xunJieAnimator.AddFrameScript(10,ChouZuiBaAgain);
 		}
 		if(type == 2){
-			xunJieAnimator.AddFrameScript(GXCost,BianziAgain);
+			xunJieAnimator.AddFrameScript(10,BianziAgain);
 		}
 		xunJieAnimator.AddFrameScript(3,ChangeEmo);
         DoPrisonerDrop();
