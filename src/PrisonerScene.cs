@@ -120,18 +120,18 @@ public class PrisonerScene : MonoBehaviour {
 
         if (curPrisoner.drops.Count == 0) return;
 
-        DropDataBase dd = curPrisoner.drops[Random.Range(0, curPrisoner.drops.Count)];
-        if (dd.createDrop()) {
-            string dropName = dd.FormatDropContent();
+        DropDataBase drop = curPrisoner.drops[Random.Range(0, curPrisoner.drops.Count)];
+        if (drop.createDrop()) {
+            string dropName = drop.FormatDropContent();
             if (dropName != string.Empty) {
-                this.OnContent("你获得了" + dropName + "×" + dd.value);
+                this.OnContent("你获得了" + dropName + "×" + drop.value);
                 //do some animation
-				GameObject gtmp = Instantiate(gainContent) as GameObject;
-				gtmp.transform.parent = gainContent.transform.parent;
-				gtmp.transform.position = gainContent.transform.position;
-				gtmp.transform.localScale = gainContent.transform.localScale;
-				gtmp.SetActive(true);
-				gtmp.GetComponent<UILabel>().text = dropName + "+" + dd.value;
+				GameObject gain = Instantiate(gainContent) as GameObject;
+				gain.transform.parent = gainContent.transform.parent;
+				gain.transform.position = gainContent.transform.position;
+				gain.transform.localScale = gainContent.transform.localScale;
+				gain.SetActive(true);
+				gain.GetComponent<UILabel>().text = dropName + "+" + drop.value;
             }
         }
     }
@@ -189,11 +189,11 @@ public class PrisonerScene : MonoBehaviour {
 		AudioManager.Play2D(AudioManager.GH);
 		
 		foreach(UISprite heart in ganhuaHearts){
-			GameObject gtemp = Instantiate(heart.gameObject) as GameObject;
-			gtemp.transform.parent = heart.transform.parent;
-			gtemp.transform.position = heart.transform.position;
-			gtemp.transform.localScale = heart.transform.localScale;
-			gtemp.SetActive(true);
+			GameObject heartCopy = Instantiate(heart.gameObject) as GameObject;
+			heartCopy.transform.parent = heart.transform.parent;
+			heartCopy.transform.position = heart.transform.position;
+			heartCopy.transform.localScale = heart.transform.localScale;
+			heartCopy.SetActive(true);
 		}
         DoPrisonerDrop();
     }
@@ -333,14 +333,14 @@ public class PrisonerScene : MonoBehaviour {
 		if(fSubDeltaTime > fSepDeltaTime){
 			fSubDeltaTime = 0.0f;
 			bShakePlus = !bShakePlus;
-			int iTemp = 1;
+			int step = 1;
 			if(bFirstShake){
-				iTemp =  bShakePlus ? 1 : - 1;
+				step =  bShakePlus ? 1 : - 1;
 				bFirstShake = false;
 			}else{
-				iTemp =  bShakePlus ? 2 : - 2;
+				step =  bShakePlus ? 2 : - 2;
 			}
-			prisonerHead.transform.Translate(new Vector3(iTemp * rawPos.x * 0.01f,0));
+			prisonerHead.transform.Translate(new Vector3(step * rawPos.x * 0.01f,0));
 			prisonerHead.color = bShakePlus ? Color.red : Color.white;
 		}
 	}
