@@ -27,18 +27,18 @@ public class cResultScene : MonoBehaviour {
 	// Use this for initialization
     void Awake() {
         if (stars.Count >= 6) {
-            var arg = new List<UISprite>();
-            arg.Add(stars[0]);
-            sortedStars.Add(arg);
-            arg = new List<UISprite>();
-            arg.Add(stars[1]);
-            arg.Add(stars[2]);
-            sortedStars.Add(arg);
-            arg = new List<UISprite>();
-            arg.Add(stars[3]);
-            arg.Add(stars[4]);
-            arg.Add(stars[5]);
-            sortedStars.Add(arg);
+            var group = new List<UISprite>();
+            group.Add(stars[0]);
+            sortedStars.Add(group);
+            group = new List<UISprite>();
+            group.Add(stars[1]);
+            group.Add(stars[2]);
+            sortedStars.Add(group);
+            group = new List<UISprite>();
+            group.Add(stars[3]);
+            group.Add(stars[4]);
+            group.Add(stars[5]);
+            sortedStars.Add(group);
         }
     }
 	
@@ -77,10 +77,10 @@ public class cResultScene : MonoBehaviour {
             curStars = sortedStars[star - 1];
             foreach (UISprite us in curStars) {
                 rawScale = us.transform.localScale.x;
-                Vector3 arg = us.transform.localScale;
-                arg.x = rawScale * 2;
-                arg.y = rawScale * 2;
-                us.transform.localScale = arg;
+                Vector3 localScale = us.transform.localScale;
+                localScale.x = rawScale * 2;
+                localScale.y = rawScale * 2;
+                us.transform.localScale = localScale;
             }
             
         }
@@ -89,10 +89,10 @@ public class cResultScene : MonoBehaviour {
 	void OnDisable() {
         if (curStars != null) {
             foreach (UISprite us in curStars) {
-                Vector3 arg = us.transform.localScale;
-                arg.x = rawScale;
-                arg.y = rawScale;
-                us.transform.localScale = arg;
+                Vector3 localScale = us.transform.localScale;
+                localScale.x = rawScale;
+                localScale.y = rawScale;
+                us.transform.localScale = localScale;
                 us.gameObject.SetActive(false);
             }
         }
@@ -119,19 +119,19 @@ public class cResultScene : MonoBehaviour {
 
         if (curStars != null) {
             for (int i = 0; i < curStars.Count; i++) {
-                int temp = iFrame - i * 20;
-                if(temp < 0)continue;
+                int starFrame = iFrame - i * 20;
+                if(starFrame < 0)continue;
                 curStars[i].gameObject.SetActive(true);
-                Vector3 arg = curStars[i].transform.localScale;
-                float scale = rawScale * (2 - temp * 0.05f);
+                Vector3 localScale = curStars[i].transform.localScale;
+                float scale = rawScale * (2 - starFrame * 0.05f);
                 if (scale < rawScale) {
-                    arg.x = rawScale;
-                    arg.y = arg.x;
-                    curStars[i].transform.localScale = arg;
+                    localScale.x = rawScale;
+                    localScale.y = localScale.x;
+                    curStars[i].transform.localScale = localScale;
                 } else {
-                    arg.x = scale;
-                    arg.y = arg.x;
-                    curStars[i].transform.localScale = arg;
+                    localScale.x = scale;
+                    localScale.y = localScale.x;
+                    curStars[i].transform.localScale = localScale;
                 }
             }
             iFrame++;
