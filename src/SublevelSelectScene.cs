@@ -41,9 +41,9 @@ public class SublevelSelectScene : MonoBehaviour {
         curMainLevel = MainLevelSelect.sCurMainLevelIndex;
         curDiff = MainLevelSelect.sCurMainLevelDiff;
 		
-		var arg = sublevelCellPrefab.transform.parent.localPosition;
-		arg.x = iCurPage * -960;
-		sublevelCellPrefab.transform.parent.localPosition = arg;
+		var pos = sublevelCellPrefab.transform.parent.localPosition;
+		pos.x = iCurPage * -960;
+		sublevelCellPrefab.transform.parent.localPosition = pos;
 		
 		foreach(GameObject go in lSublevels){
             go.SetActive(false);
@@ -59,28 +59,28 @@ public class SublevelSelectScene : MonoBehaviour {
 				
 				i++;
 			}else{
-				GameObject gtmp = Instantiate(sublevelCellPrefab) as GameObject;
-				gtmp.transform.parent = sublevelCellPrefab.transform.parent;
-				gtmp.transform.localScale = Vector3.one;
-				arg = sublevelCellPrefab.transform.localPosition;
+				GameObject cell = Instantiate(sublevelCellPrefab) as GameObject;
+				cell.transform.parent = sublevelCellPrefab.transform.parent;
+				cell.transform.localScale = Vector3.one;
+				pos = sublevelCellPrefab.transform.localPosition;
 	
-				arg.x += i % 3 * 280 + i / 3 * 960 + 60;
-                arg.y -= 110;
-				gtmp.transform.localPosition = arg;
-				gtmp.GetComponent<SelectSublevelBtn>().levelData = ld;
+				pos.x += i % 3 * 280 + i / 3 * 960 + 60;
+                pos.y -= 110;
+				cell.transform.localPosition = pos;
+				cell.GetComponent<SelectSublevelBtn>().levelData = ld;
 				
-				lSublevels.Add(gtmp);
+				lSublevels.Add(cell);
 				i++;
 
-                gtmp.SetActive(true);
+                cell.SetActive(true);
 			}
 		}
 	}
 	
 	void OnDraging(Vector2 delta){
-		var arg = sublevelCellPrefab.transform.parent.localPosition;
-        arg.x -= delta.x;
-        sublevelCellPrefab.transform.parent.localPosition = arg;
+		var pos = sublevelCellPrefab.transform.parent.localPosition;
+        pos.x -= delta.x;
+        sublevelCellPrefab.transform.parent.localPosition = pos;
     }
 	
 	void OnDragEnd(Vector2 delta){
@@ -122,14 +122,14 @@ public class SublevelSelectScene : MonoBehaviour {
         }
 		
 		if(bMoving){
-            var arg = sublevelCellPrefab.transform.parent.localPosition;
-            if (Mathf.Abs(arg.x - targetX) < 2) {
-                arg.x = targetX;
+            var pos = sublevelCellPrefab.transform.parent.localPosition;
+            if (Mathf.Abs(pos.x - targetX) < 2) {
+                pos.x = targetX;
                 bMoving = false;
             } else {
-                arg.x -= (arg.x - targetX) * 0.1f;
+                pos.x -= (pos.x - targetX) * 0.1f;
             }
-            sublevelCellPrefab.transform.parent.localPosition = arg;
+            sublevelCellPrefab.transform.parent.localPosition = pos;
         }
 	}
 }
