@@ -410,7 +410,7 @@ public class tRiseTButton : MonoBehaviour
 
         if (bShakeEffect)
         {
-            Vector3 vTemp = tRiseEffectSprite.transform.localPosition;
+            Vector3 pos = tRiseEffectSprite.transform.localPosition;
             // The resting x is captured once and never updated afterwards.
             if (fRawX == -1f)
             {
@@ -418,7 +418,7 @@ public class tRiseTButton : MonoBehaviour
             }
             if (iShakeTime == 0)
             {
-                vTemp.x = fRawX;
+                pos.x = fRawX;
             }
             else
             {
@@ -426,9 +426,9 @@ public class tRiseTButton : MonoBehaviour
                 // gives -2 each, 3–5 gives +2 each, and 6–8 gives -2. The first jiggle therefore
                 // lands 4 units left of the resting x, and later ones swing ±3 around a point 1
                 // unit left of it.
-                vTemp.x += iShakeTime == 0 ? -cShakeDelta : iShakeTime / 3 % 2 == 1 ? 2 * cShakeDelta : -2 * cShakeDelta;
+                pos.x += iShakeTime == 0 ? -cShakeDelta : iShakeTime / 3 % 2 == 1 ? 2 * cShakeDelta : -2 * cShakeDelta;
             }
-            tRiseEffectSprite.transform.localPosition = vTemp;
+            tRiseEffectSprite.transform.localPosition = pos;
             iShakeTime++;
         }
     }
@@ -493,8 +493,8 @@ public class tRiseTButton : MonoBehaviour
 
             // Returns 1 when bought, 2 when already at the top level, and 3 when there are not
             // enough stars.
-            var tTemp = tTechnologyController.GetInstance().UpdateLevel();
-            if (tTemp == 1)
+            var upgradeResult = tTechnologyController.GetInstance().UpdateLevel();
+            if (upgradeResult == 1)
             {
                 Debug.Log("11111111111111111111.....");
                 state = -2;
@@ -548,13 +548,13 @@ public class tRiseTButton : MonoBehaviour
                     tTechnologyController.GetInstance().maxTecLevel + ")";
                 AudioManager.Play2D(AudioManager.DL);
             }
-            else if(tTemp == 2)
+            else if(upgradeResult == 2)
             {
                 weinengshengji.text = "科技\n已经升到顶级！";
                 state = -8;
                 ifcanclick = false;
             }
-            else if (tTemp == 3)
+            else if (upgradeResult == 3)
             {
                 Debug.Log("333333333333333333333333.....");
 
