@@ -128,11 +128,8 @@ public class MainLevelSelect : MonoBehaviour {
     }
 
     bool checkFirstLevelCanEnter(int iDiff){
-        bool bTEnt = true;
         // Needs at least one sublevel in the current chapter.
-        bTEnt = Globals.sMainLevelsEasyDiff[sCurMainLevelIndex].sublevels[0].CanEnter(iDiff);
-
-        return bTEnt;
+        return Globals.sMainLevelsEasyDiff[sCurMainLevelIndex].sublevels[0].CanEnter(iDiff);
     }
 
     LevelData findLastLevelData()

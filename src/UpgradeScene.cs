@@ -29,8 +29,7 @@ public class UpgradeScene : MonoBehaviour {
         {
             preDiff.SetActive(true);
             lastDiff.SetActive(false);
-            string content = cLabelContent.Replace("#d", sDiffName[MainLevelSelect.sCurMainLevelDiff]);
-            diffLabel.text = content;
+            diffLabel.text = cLabelContent.Replace("#d", sDiffName[MainLevelSelect.sCurMainLevelDiff]);
             diffImg.spriteName = "diff" + (MainLevelSelect.sCurMainLevelDiff + 2);
         }
         

@@ -96,8 +96,7 @@ public class tTechnologyController
         {
             cuttedBuildCash = GameDataManager.Instance().OnGetFloatValue("CuttedBuildCash");
         }
-        string abc = "level" + curLevel;
-        curLevelOBJ = GameObject.Find(abc);
+        curLevelOBJ = GameObject.Find("level" + curLevel);
         wantedTechnologyStar = curLevelOBJ.GetComponent<tProperty>()
             .wantedTechnologyStar;
         curTec = curLevelOBJ.GetComponent<tProperty>().curTec;
