@@ -67,10 +67,10 @@ public class PrisonerManager : MonoBehaviour {
 		
 		storedPrisoners.Add(prisonerID, staticPrisoners[prisonerID]);
 		
-		RestorePrisoners();
+		SavePrisoners();
 	}
 	
-	static void RestorePrisoners()
+	static void SavePrisoners()
 	{
 		string prisonerstring = string.Empty;
 		
