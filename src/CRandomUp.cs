@@ -23,10 +23,10 @@ public class CRandomUp : MonoBehaviour {
             targetXAbs = Mathf.Abs(targetX);
         }
 
-        float dTem = Time.deltaTime * deltaScale * targetX * 2;
+        float stepX = Time.deltaTime * deltaScale * targetX * 2;
 
-        targetXAbs -= Mathf.Abs(dTem);
-        transform.Translate(new Vector3(1, 0, 0) * dTem);
+        targetXAbs -= Mathf.Abs(stepX);
+        transform.Translate(new Vector3(1, 0, 0) * stepX);
         transform.Translate(new Vector3(0, 1, 0) * Time.deltaTime * deltaScale * Random.Range(0.4f, 2.0f));
 
         if (bUseAlpha)
@@ -34,11 +34,11 @@ public class CRandomUp : MonoBehaviour {
             var sprite = gameObject.GetComponent<UISprite>();
             if (sprite != null)
             {
-                var tc = sprite.color;
+                var color = sprite.color;
                 // Alpha drops by 1 per second, so a fully opaque sprite is invisible after one
                 // second.
-                tc.a -= Time.deltaTime;
-                sprite.color = tc;
+                color.a -= Time.deltaTime;
+                sprite.color = color;
             }
         }
 	}
