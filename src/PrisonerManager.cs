@@ -16,7 +16,7 @@ public class PrisonerManager : MonoBehaviour {
 		storedPrisoners.Clear();
 		storedID.Clear();
 		
-		string prisonerString = GameDataManager.Instance().OnGetStringValue("Prisoners");
+		string prisonerString = GameDataManager.Instance().OnGetStringValue(GameDefs.DataKey_Prisoners);
 		
 		string[] prisoners = prisonerString.Split(',');
 		
@@ -82,7 +82,7 @@ public class PrisonerManager : MonoBehaviour {
 		
 		prisonerstring = prisonerstring.Substring(0, prisonerstring.Length-1);
 		
-		GameDataManager.Instance().OnSetValue("Prisoners", prisonerstring);
+		GameDataManager.Instance().OnSetValue(GameDefs.DataKey_Prisoners, prisonerstring);
 		
 	}
 	

@@ -69,12 +69,12 @@ public class tRiseTButton : MonoBehaviour
     void Start()
     {
         // The guide is shown only once per save. The flag is not set if yd is not assigned.
-        if (!GameDataManager.Instance().OnGetBoolValue("DataKey_ifKejiYDShow"))
+        if (!GameDataManager.Instance().OnGetBoolValue(GameDefs.DataKey_ifKejiYDShow))
         {
             if (yd != null)
             {
                 yd.SetActive(true);
-                GameDataManager.Instance().OnSetValue("DataKey_ifKejiYDShow", true);
+                GameDataManager.Instance().OnSetValue(GameDefs.DataKey_ifKejiYDShow, true);
             }
         }
         else
@@ -501,37 +501,37 @@ public class tRiseTButton : MonoBehaviour
                 ifcanclick = false;
                 // Only keys that already exist get overwritten. The controller's constructor
                 // creates all of them, so in practice they always exist.
-                if (GameDataManager.Instance().HasKey("CurTechnologyLevel"))
+                if (GameDataManager.Instance().HasKey(GameDefs.DataKey_CurTechnologyLevel))
                 {
-                    GameDataManager.Instance().OnSetValue("CurTechnologyLevel", tTechnologyController.GetInstance().curLevel);
+                    GameDataManager.Instance().OnSetValue(GameDefs.DataKey_CurTechnologyLevel, tTechnologyController.GetInstance().curLevel);
                 }
-                if (GameDataManager.Instance().HasKey("Star"))
+                if (GameDataManager.Instance().HasKey(GameDefs.DataKey_TechnologyStarTotal))
                 {
-                    GameDataManager.Instance().OnSetValue("Star", GameManager.Instance.storedStarNum);
+                    GameDataManager.Instance().OnSetValue(GameDefs.DataKey_TechnologyStarTotal, GameManager.Instance.storedStarNum);
                 }
-                if (GameDataManager.Instance().HasKey("AddedDamage"))
+                if (GameDataManager.Instance().HasKey(GameDefs.DataKey_AddedDamage))
                 {
-                    GameDataManager.Instance().OnSetValue("AddedDamage", tTechnologyController.GetInstance().addedDamage);
+                    GameDataManager.Instance().OnSetValue(GameDefs.DataKey_AddedDamage, tTechnologyController.GetInstance().addedDamage);
                 }
-                if (GameDataManager.Instance().HasKey("cuttedUpdataCost"))
+                if (GameDataManager.Instance().HasKey(GameDefs.DataKey_CuttedUpdataCost))
                 {
-                    GameDataManager.Instance().OnSetValue("cuttedUpdataCost", tTechnologyController.GetInstance().cuttedUpdataCost);
+                    GameDataManager.Instance().OnSetValue(GameDefs.DataKey_CuttedUpdataCost, tTechnologyController.GetInstance().cuttedUpdataCost);
                 }
-                if (GameDataManager.Instance().HasKey("AddedAttackSpeed"))
+                if (GameDataManager.Instance().HasKey(GameDefs.DataKey_AddedAttackSpeed))
                 {
-                    GameDataManager.Instance().OnSetValue("AddedAttackSpeed", tTechnologyController.GetInstance().addedAttackSpeed);
+                    GameDataManager.Instance().OnSetValue(GameDefs.DataKey_AddedAttackSpeed, tTechnologyController.GetInstance().addedAttackSpeed);
                 }
-                if (GameDataManager.Instance().HasKey("AddedLifeValue"))
+                if (GameDataManager.Instance().HasKey(GameDefs.DataKey_AddedLifeValue))
                 {
-                    GameDataManager.Instance().OnSetValue("AddedLifeValue", tTechnologyController.GetInstance().addedLifeValue);
+                    GameDataManager.Instance().OnSetValue(GameDefs.DataKey_AddedLifeValue, tTechnologyController.GetInstance().addedLifeValue);
                 }
-                if (GameDataManager.Instance().HasKey("AddedSlowEffect"))
+                if (GameDataManager.Instance().HasKey(GameDefs.DataKey_AddedSlowEffect))
                 {
-                    GameDataManager.Instance().OnSetValue("AddedSlowEffect", tTechnologyController.GetInstance().addedSlowEffect);
+                    GameDataManager.Instance().OnSetValue(GameDefs.DataKey_AddedSlowEffect, tTechnologyController.GetInstance().addedSlowEffect);
                 }
-                if (GameDataManager.Instance().HasKey("CuttedBuildCash"))
+                if (GameDataManager.Instance().HasKey(GameDefs.DataKey_CuttedBuildCash))
                 {
-                    GameDataManager.Instance().OnSetValue("CuttedBuildCash", tTechnologyController.GetInstance().cuttedBuildCash);
+                    GameDataManager.Instance().OnSetValue(GameDefs.DataKey_CuttedBuildCash, tTechnologyController.GetInstance().cuttedBuildCash);
                 }
                 this.shuxing.text =
                     "炮塔攻击力    +" + tTechnologyController.GetInstance().addedDamage + "%\r\n\n" +

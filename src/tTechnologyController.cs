@@ -30,71 +30,71 @@ public class tTechnologyController
     /// </summary>
     public tTechnologyController()
     {
-        if (!GameDataManager.Instance().HasKey("CurTechnologyLevel"))
+        if (!GameDataManager.Instance().HasKey(GameDefs.DataKey_CurTechnologyLevel))
         {
-            GameDataManager.Instance().OnSetValue("CurTechnologyLevel", 0);
+            GameDataManager.Instance().OnSetValue(GameDefs.DataKey_CurTechnologyLevel, 0);
             curLevel = 0;
         }
         else
         {
-            curLevel = GameDataManager.Instance().OnGetIntValue("CurTechnologyLevel");
+            curLevel = GameDataManager.Instance().OnGetIntValue(GameDefs.DataKey_CurTechnologyLevel);
         }
-        if (!GameDataManager.Instance().HasKey("Star"))
+        if (!GameDataManager.Instance().HasKey(GameDefs.DataKey_TechnologyStarTotal))
         {
-            GameDataManager.Instance().OnSetValue("Star", 9);
+            GameDataManager.Instance().OnSetValue(GameDefs.DataKey_TechnologyStarTotal, 9);
             GameManager.Instance.storedStarNum = 9;
         }
         else
         {
-            GameManager.Instance.storedStarNum = GameDataManager.Instance().OnGetIntValue("Star");
+            GameManager.Instance.storedStarNum = GameDataManager.Instance().OnGetIntValue(GameDefs.DataKey_TechnologyStarTotal);
         }
-        if (!GameDataManager.Instance().HasKey("AddedDamage"))
+        if (!GameDataManager.Instance().HasKey(GameDefs.DataKey_AddedDamage))
         {
-            GameDataManager.Instance().OnSetValue("AddedDamage", 0);
-        }
-        else
-        {
-            addedDamage = GameDataManager.Instance().OnGetFloatValue("AddedDamage");
-        }
-        if (!GameDataManager.Instance().HasKey("cuttedUpdataCost"))
-        {
-            GameDataManager.Instance().OnSetValue("cuttedUpdataCost", 0);
+            GameDataManager.Instance().OnSetValue(GameDefs.DataKey_AddedDamage, 0);
         }
         else
         {
-            cuttedUpdataCost = GameDataManager.Instance().OnGetFloatValue("cuttedUpdataCost");
+            addedDamage = GameDataManager.Instance().OnGetFloatValue(GameDefs.DataKey_AddedDamage);
         }
-        if (!GameDataManager.Instance().HasKey("AddedAttackSpeed"))
+        if (!GameDataManager.Instance().HasKey(GameDefs.DataKey_CuttedUpdataCost))
         {
-            GameDataManager.Instance().OnSetValue("AddedAttackSpeed", 0);
-        }
-        else
-        {
-            addedAttackSpeed = GameDataManager.Instance().OnGetFloatValue("AddedAttackSpeed");
-        }
-        if (!GameDataManager.Instance().HasKey("AddedLifeValue"))
-        {
-            GameDataManager.Instance().OnSetValue("AddedLifeValue", 0);
+            GameDataManager.Instance().OnSetValue(GameDefs.DataKey_CuttedUpdataCost, 0);
         }
         else
         {
-            addedLifeValue = GameDataManager.Instance().OnGetFloatValue("AddedLifeValue");
+            cuttedUpdataCost = GameDataManager.Instance().OnGetFloatValue(GameDefs.DataKey_CuttedUpdataCost);
         }
-        if (!GameDataManager.Instance().HasKey("AddedSlowEffect"))
+        if (!GameDataManager.Instance().HasKey(GameDefs.DataKey_AddedAttackSpeed))
         {
-            GameDataManager.Instance().OnSetValue("AddedSlowEffect", 0);
-        }
-        else
-        {
-            addedSlowEffect = GameDataManager.Instance().OnGetFloatValue("AddedSlowEffect");
-        }
-        if (!GameDataManager.Instance().HasKey("CuttedBuildCash"))
-        {
-            GameDataManager.Instance().OnSetValue("CuttedBuildCash", 0);
+            GameDataManager.Instance().OnSetValue(GameDefs.DataKey_AddedAttackSpeed, 0);
         }
         else
         {
-            cuttedBuildCash = GameDataManager.Instance().OnGetFloatValue("CuttedBuildCash");
+            addedAttackSpeed = GameDataManager.Instance().OnGetFloatValue(GameDefs.DataKey_AddedAttackSpeed);
+        }
+        if (!GameDataManager.Instance().HasKey(GameDefs.DataKey_AddedLifeValue))
+        {
+            GameDataManager.Instance().OnSetValue(GameDefs.DataKey_AddedLifeValue, 0);
+        }
+        else
+        {
+            addedLifeValue = GameDataManager.Instance().OnGetFloatValue(GameDefs.DataKey_AddedLifeValue);
+        }
+        if (!GameDataManager.Instance().HasKey(GameDefs.DataKey_AddedSlowEffect))
+        {
+            GameDataManager.Instance().OnSetValue(GameDefs.DataKey_AddedSlowEffect, 0);
+        }
+        else
+        {
+            addedSlowEffect = GameDataManager.Instance().OnGetFloatValue(GameDefs.DataKey_AddedSlowEffect);
+        }
+        if (!GameDataManager.Instance().HasKey(GameDefs.DataKey_CuttedBuildCash))
+        {
+            GameDataManager.Instance().OnSetValue(GameDefs.DataKey_CuttedBuildCash, 0);
+        }
+        else
+        {
+            cuttedBuildCash = GameDataManager.Instance().OnGetFloatValue(GameDefs.DataKey_CuttedBuildCash);
         }
         curLevelOBJ = GameObject.Find("level" + curLevel);
         wantedTechnologyStar = curLevelOBJ.GetComponent<tProperty>()
