@@ -19,7 +19,7 @@ public class CNotEnoughDiamondTip : MonoBehaviour {
         // The flag is set before the shop panel is shown, so it is already set when that panel
         // appears.
         GameManager.Instance.ifShowBuyPanelFirst = true;
-        Globals.OnShowPanel("ShangDian", false);
+        Globals.OnShowPanel(GameDefs.Panel_ShangDian, false);
         gameObject.SetActive(false);
     }
 

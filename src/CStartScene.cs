@@ -40,27 +40,27 @@ public class CStartScene : MonoBehaviour
     {
 		// Every menu panel opens through Globals.OnShowPanel with the same false argument,
 		// differing only by panel name.
-		Globals.OnShowPanel("MainLevelSelect", false);		
+		Globals.OnShowPanel(GameDefs.Panel_MainLevelSelect, false);		
     }
 
     private void OnKeJi()//科技界面
     {
-        Globals.OnShowPanel("KeJi", false);
+        Globals.OnShowPanel(GameDefs.Panel_KeJi, false);
     }
 
     private void OnZhanfanying()//战繁英界面
     {
-        Globals.OnShowPanel("Zhanfanying", false);
+        Globals.OnShowPanel(GameDefs.Panel_Zhanfanying, false);
     }
 
     private void OnShangdian()//商店界面
     {
-        Globals.OnShowPanel("ShangDian", false);
+        Globals.OnShowPanel(GameDefs.Panel_ShangDian, false);
     }
 
     private void OnBangzhu()//帮助界面
     {
-        Globals.OnShowPanel("BangZhu", false);
+        Globals.OnShowPanel(GameDefs.Panel_BangZhu, false);
     }
 
     /// <summary>

@@ -38,7 +38,7 @@ public class MainLevelSelect : MonoBehaviour {
 	void Start () {
         //绑定事件
         var tCloseCBtn = closeBtn.AddComponent<CCloseBtn>();
-        tCloseCBtn.closeScene = "MainLevelSelect";
+        tCloseCBtn.closeScene = GameDefs.Panel_MainLevelSelect;
 
         preBtn.AddComponent<CCommonBtn>().Click = OnPrePage;
         nextBtn.AddComponent<CCommonBtn>().Click = OnNextPage;
@@ -72,7 +72,7 @@ public class MainLevelSelect : MonoBehaviour {
         {
             return;
         }
-        Globals.OnShowPanel("SublevelSelect", false,true);
+        Globals.OnShowPanel(GameDefs.Panel_SublevelSelect, false,true);
     }
 
     void OnPrePage()

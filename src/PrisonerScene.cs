@@ -55,7 +55,7 @@ public class PrisonerScene : MonoBehaviour {
         btnGanhua.AddComponent<CCommonBtn>().Click = GanhuaCb;
         btnXunjie.AddComponent<CCommonBtn>().Click = XunjieCb;
         CCloseBtn closeBtn = btnClose.AddComponent<CCloseBtn>();
-        closeBtn.closeScene = "Zhanfanying";
+        closeBtn.closeScene = GameDefs.Panel_Zhanfanying;
 
         resultContent.text = "[ff0000]感化、训诫[-]技能在游戏中会有掉落，也可花费[ff00ff]" + GXCost + "钻石/次[-]直接互动。经常互动能获得意想不到的好东西。";
         ganhuaCost.text = GXCost.ToString();

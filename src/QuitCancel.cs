@@ -13,6 +13,6 @@ public class QuitCancel : MonoBehaviour {
     {
         // Resets time scale to 1 so the game runs again once the quit panel is hidden.
         Time.timeScale = 1;
-        Globals.OnHidePanel("UIQuit");
+        Globals.OnHidePanel(GameDefs.Panel_Quit);
     }
 }

@@ -11,9 +11,9 @@ public class SelectLevelBtn : MonoBehaviour {
         // Unpause before switching scenes so the level-select scene does not start frozen.
         if (Time.timeScale <= 0)
             Time.timeScale = 1;
-        Globals.ChangeScene("S_ZhuJieMian01", false);
+        Globals.ChangeScene(GameDefs.Scene_Start, false);
         // Tells the UI manager which panel to open in the scene being loaded.
-        UIManager.globalCurPanelName = "SublevelSelect";
+        UIManager.globalCurPanelName = GameDefs.Panel_SublevelSelect;
 
 
     }

@@ -80,7 +80,7 @@ public class SelectSublevelBtn : MonoBehaviour
         GameManager.Instance.curLevel = mLevelData.gameObject;
         if (CanEnter())
         {
-            Globals.OnShowPanel("LoadingPanel", true);
+            Globals.OnShowPanel(GameDefs.Panel_Loading, true);
             Globals.ChangeScene(mLevelData.levelSceneName);
         }
     }

@@ -15,7 +15,7 @@ public class UpgradeScene : MonoBehaviour {
 	}
 	
 	void OnConfirm(){
-		Globals.OnShowPanel("MainLevelSelect",false);
+		Globals.OnShowPanel(GameDefs.Panel_MainLevelSelect,false);
 	}
 	
     void OnEnable() {

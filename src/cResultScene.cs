@@ -51,11 +51,11 @@ public class cResultScene : MonoBehaviour {
 	}
 	
 	void GoToKeji(){
-		Globals.OnShowPanel("KeJi",false);
+		Globals.OnShowPanel(GameDefs.Panel_KeJi,false);
 	}
 	
 	void GoToShop(){
-		Globals.OnShowPanel("ShangDian",false);
+		Globals.OnShowPanel(GameDefs.Panel_ShangDian,false);
 	}
 	
 	void OnEnable () {
@@ -99,8 +99,8 @@ public class cResultScene : MonoBehaviour {
 	}
 	
 	void selectLevel(){
-		Globals.ChangeScene("S_ZhuJieMian01", false);
-		UIManager.globalCurPanelName = "SublevelSelect";
+		Globals.ChangeScene(GameDefs.Scene_Start, false);
+		UIManager.globalCurPanelName = GameDefs.Panel_SublevelSelect;
 	}
 	
 	void NextLevel(){
@@ -111,7 +111,7 @@ public class cResultScene : MonoBehaviour {
 			return;
 		}
 		
-		Globals.OnShowPanel("LoadingPanel",true);
+		Globals.OnShowPanel(GameDefs.Panel_Loading,true);
 		Globals.ChangeScene(GameManager.Instance.OnGetCurLevelData().levelSceneName,true);
 	}
 
