@@ -55,7 +55,7 @@ public class PrisonerScene : MonoBehaviour {
         btnGanhua.AddComponent<CCommonBtn>().Click = GanhuaCb;
         btnXunjie.AddComponent<CCommonBtn>().Click = XunjieCb;
         CCloseBtn closeBtn = btnClose.AddComponent<CCloseBtn>();
-        closeBtn.closeScene = "Zhanfanying";
+        closeBtn.closeScene = GameDefs.Panel_Zhanfanying;
 
         resultContent.text = "[ff0000]感化、训诫[-]技能在游戏中会有掉落，也可花费[ff00ff]" + GXCost + "钻石/次[-]直接互动。经常互动能获得意想不到的好东西。";
         ganhuaCost.text = GXCost.ToString();
@@ -120,18 +120,18 @@ public class PrisonerScene : MonoBehaviour {
 
         if (curPrisoner.drops.Count == 0) return;
 
-        DropDataBase dd = curPrisoner.drops[Random.Range(0, curPrisoner.drops.Count)];
-        if (dd.createDrop()) {
-            string dropName = dd.FormatDropContent();
+        DropDataBase drop = curPrisoner.drops[Random.Range(0, curPrisoner.drops.Count)];
+        if (drop.createDrop()) {
+            string dropName = drop.FormatDropContent();
             if (dropName != string.Empty) {
-                this.OnContent("你获得了" + dropName + "×" + dd.value);
+                this.OnContent("你获得了" + dropName + "×" + drop.value);
                 //do some animation
-				GameObject gtmp = Instantiate(gainContent) as GameObject;
-				gtmp.transform.parent = gainContent.transform.parent;
-				gtmp.transform.position = gainContent.transform.position;
-				gtmp.transform.localScale = gainContent.transform.localScale;
-				gtmp.SetActive(true);
-				gtmp.GetComponent<UILabel>().text = dropName + "+" + dd.value;
+				GameObject gain = Instantiate(gainContent) as GameObject;
+				gain.transform.parent = gainContent.transform.parent;
+				gain.transform.position = gainContent.transform.position;
+				gain.transform.localScale = gainContent.transform.localScale;
+				gain.SetActive(true);
+				gain.GetComponent<UILabel>().text = dropName + "+" + drop.value;
             }
         }
     }
@@ -189,11 +189,11 @@ public class PrisonerScene : MonoBehaviour {
 		AudioManager.Play2D(AudioManager.GH);
 		
 		foreach(UISprite heart in ganhuaHearts){
-			GameObject gtemp = Instantiate(heart.gameObject) as GameObject;
-			gtemp.transform.parent = heart.transform.parent;
-			gtemp.transform.position = heart.transform.position;
-			gtemp.transform.localScale = heart.transform.localScale;
-			gtemp.SetActive(true);
+			GameObject heartCopy = Instantiate(heart.gameObject) as GameObject;
+			heartCopy.transform.parent = heart.transform.parent;
+			heartCopy.transform.position = heart.transform.position;
+			heartCopy.transform.localScale = heart.transform.localScale;
+			heartCopy.SetActive(true);
 		}
         DoPrisonerDrop();
     }
@@ -268,10 +268,10 @@ public class PrisonerScene : MonoBehaviour {
 		xunJieAnimator.oneLoopOverCb = OnLoopOverCb;
 		xunJieAnimator.Replay();
 		if(type == 0){
-			xunJieAnimator.AddFrameScript(GXCost,ChouZuiBaAgain);
+			xunJieAnimator.AddFrameScript(10,ChouZuiBaAgain);
 		}
 		if(type == 2){
-			xunJieAnimator.AddFrameScript(GXCost,BianziAgain);
+			xunJieAnimator.AddFrameScript(10,BianziAgain);
 		}
 		xunJieAnimator.AddFrameScript(3,ChangeEmo);
         DoPrisonerDrop();
@@ -333,14 +333,14 @@ public class PrisonerScene : MonoBehaviour {
 		if(fSubDeltaTime > fSepDeltaTime){
 			fSubDeltaTime = 0.0f;
 			bShakePlus = !bShakePlus;
-			int iTemp = 1;
+			int step = 1;
 			if(bFirstShake){
-				iTemp =  bShakePlus ? 1 : - 1;
+				step =  bShakePlus ? 1 : - 1;
 				bFirstShake = false;
 			}else{
-				iTemp =  bShakePlus ? 2 : - 2;
+				step =  bShakePlus ? 2 : - 2;
 			}
-			prisonerHead.transform.Translate(new Vector3(iTemp * rawPos.x * 0.01f,0));
+			prisonerHead.transform.Translate(new Vector3(step * rawPos.x * 0.01f,0));
 			prisonerHead.color = bShakePlus ? Color.red : Color.white;
 		}
 	}

@@ -69,12 +69,12 @@ public class tRiseTButton : MonoBehaviour
     void Start()
     {
         // The guide is shown only once per save. The flag is not set if yd is not assigned.
-        if (!GameDataManager.Instance().OnGetBoolValue("DataKey_ifKejiYDShow"))
+        if (!GameDataManager.Instance().OnGetBoolValue(GameDefs.DataKey_ifKejiYDShow))
         {
             if (yd != null)
             {
                 yd.SetActive(true);
-                GameDataManager.Instance().OnSetValue("DataKey_ifKejiYDShow", true);
+                GameDataManager.Instance().OnSetValue(GameDefs.DataKey_ifKejiYDShow, true);
             }
         }
         else
@@ -410,7 +410,7 @@ public class tRiseTButton : MonoBehaviour
 
         if (bShakeEffect)
         {
-            Vector3 vTemp = tRiseEffectSprite.transform.localPosition;
+            Vector3 pos = tRiseEffectSprite.transform.localPosition;
             // The resting x is captured once and never updated afterwards.
             if (fRawX == -1f)
             {
@@ -418,7 +418,7 @@ public class tRiseTButton : MonoBehaviour
             }
             if (iShakeTime == 0)
             {
-                vTemp.x = fRawX;
+                pos.x = fRawX;
             }
             else
             {
@@ -426,9 +426,9 @@ public class tRiseTButton : MonoBehaviour
                 // gives -2 each, 3–5 gives +2 each, and 6–8 gives -2. The first jiggle therefore
                 // lands 4 units left of the resting x, and later ones swing ±3 around a point 1
                 // unit left of it.
-                vTemp.x += iShakeTime == 0 ? -cShakeDelta : iShakeTime / 3 % 2 == 1 ? 2 * cShakeDelta : -2 * cShakeDelta;
+                pos.x += iShakeTime == 0 ? -cShakeDelta : iShakeTime / 3 % 2 == 1 ? 2 * cShakeDelta : -2 * cShakeDelta;
             }
-            tRiseEffectSprite.transform.localPosition = vTemp;
+            tRiseEffectSprite.transform.localPosition = pos;
             iShakeTime++;
         }
     }
@@ -493,45 +493,45 @@ public class tRiseTButton : MonoBehaviour
 
             // Returns 1 when bought, 2 when already at the top level, and 3 when there are not
             // enough stars.
-            var tTemp = tTechnologyController.GetInstance().UpdateLevel();
-            if (tTemp == 1)
+            var upgradeResult = tTechnologyController.GetInstance().UpdateLevel();
+            if (upgradeResult == 1)
             {
                 Debug.Log("11111111111111111111.....");
                 state = -2;
                 ifcanclick = false;
                 // Only keys that already exist get overwritten. The controller's constructor
                 // creates all of them, so in practice they always exist.
-                if (GameDataManager.Instance().HasKey("CurTechnologyLevel"))
+                if (GameDataManager.Instance().HasKey(GameDefs.DataKey_CurTechnologyLevel))
                 {
-                    GameDataManager.Instance().OnSetValue("CurTechnologyLevel", tTechnologyController.GetInstance().curLevel);
+                    GameDataManager.Instance().OnSetValue(GameDefs.DataKey_CurTechnologyLevel, tTechnologyController.GetInstance().curLevel);
                 }
-                if (GameDataManager.Instance().HasKey("Star"))
+                if (GameDataManager.Instance().HasKey(GameDefs.DataKey_TechnologyStarTotal))
                 {
-                    GameDataManager.Instance().OnSetValue("Star", GameManager.Instance.storedStarNum);
+                    GameDataManager.Instance().OnSetValue(GameDefs.DataKey_TechnologyStarTotal, GameManager.Instance.storedStarNum);
                 }
-                if (GameDataManager.Instance().HasKey("AddedDamage"))
+                if (GameDataManager.Instance().HasKey(GameDefs.DataKey_AddedDamage))
                 {
-                    GameDataManager.Instance().OnSetValue("AddedDamage", tTechnologyController.GetInstance().addedDamage);
+                    GameDataManager.Instance().OnSetValue(GameDefs.DataKey_AddedDamage, tTechnologyController.GetInstance().addedDamage);
                 }
-                if (GameDataManager.Instance().HasKey("cuttedUpdataCost"))
+                if (GameDataManager.Instance().HasKey(GameDefs.DataKey_CuttedUpdataCost))
                 {
-                    GameDataManager.Instance().OnSetValue("cuttedUpdataCost", tTechnologyController.GetInstance().cuttedUpdataCost);
+                    GameDataManager.Instance().OnSetValue(GameDefs.DataKey_CuttedUpdataCost, tTechnologyController.GetInstance().cuttedUpdataCost);
                 }
-                if (GameDataManager.Instance().HasKey("AddedAttackSpeed"))
+                if (GameDataManager.Instance().HasKey(GameDefs.DataKey_AddedAttackSpeed))
                 {
-                    GameDataManager.Instance().OnSetValue("AddedAttackSpeed", tTechnologyController.GetInstance().addedAttackSpeed);
+                    GameDataManager.Instance().OnSetValue(GameDefs.DataKey_AddedAttackSpeed, tTechnologyController.GetInstance().addedAttackSpeed);
                 }
-                if (GameDataManager.Instance().HasKey("AddedLifeValue"))
+                if (GameDataManager.Instance().HasKey(GameDefs.DataKey_AddedLifeValue))
                 {
-                    GameDataManager.Instance().OnSetValue("AddedLifeValue", tTechnologyController.GetInstance().addedLifeValue);
+                    GameDataManager.Instance().OnSetValue(GameDefs.DataKey_AddedLifeValue, tTechnologyController.GetInstance().addedLifeValue);
                 }
-                if (GameDataManager.Instance().HasKey("AddedSlowEffect"))
+                if (GameDataManager.Instance().HasKey(GameDefs.DataKey_AddedSlowEffect))
                 {
-                    GameDataManager.Instance().OnSetValue("AddedSlowEffect", tTechnologyController.GetInstance().addedSlowEffect);
+                    GameDataManager.Instance().OnSetValue(GameDefs.DataKey_AddedSlowEffect, tTechnologyController.GetInstance().addedSlowEffect);
                 }
-                if (GameDataManager.Instance().HasKey("CuttedBuildCash"))
+                if (GameDataManager.Instance().HasKey(GameDefs.DataKey_CuttedBuildCash))
                 {
-                    GameDataManager.Instance().OnSetValue("CuttedBuildCash", tTechnologyController.GetInstance().cuttedBuildCash);
+                    GameDataManager.Instance().OnSetValue(GameDefs.DataKey_CuttedBuildCash, tTechnologyController.GetInstance().cuttedBuildCash);
                 }
                 this.shuxing.text =
                     "炮塔攻击力    +" + tTechnologyController.GetInstance().addedDamage + "%\r\n\n" +
@@ -548,13 +548,13 @@ public class tRiseTButton : MonoBehaviour
                     tTechnologyController.GetInstance().maxTecLevel + ")";
                 AudioManager.Play2D(AudioManager.DL);
             }
-            else if(tTemp == 2)
+            else if(upgradeResult == 2)
             {
                 weinengshengji.text = "科技\n已经升到顶级！";
                 state = -8;
                 ifcanclick = false;
             }
-            else if (tTemp == 3)
+            else if (upgradeResult == 3)
             {
                 Debug.Log("333333333333333333333333.....");
 
