@@ -12,7 +12,7 @@ public class BtnGanhua : MonoBehaviour {
 	/// </summary>
 	void OnClick()
     {
-          EventDispatcher.Instance().DispatchEvent("Event_Ganhua","感化敌人一次");
+          EventDispatcher.Instance().DispatchEvent(GameDefs.Event_Ganhua,"感化敌人一次");
 	}
 	// Update is called once per frame
 	void Update () {

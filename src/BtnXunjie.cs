@@ -12,7 +12,7 @@ public class BtnXunjie : MonoBehaviour {
 	/// </summary>
 	void OnClick()
     {
-          EventDispatcher.Instance().DispatchEvent("Event_Xunjie","训诫敌人一次");
+          EventDispatcher.Instance().DispatchEvent(GameDefs.Event_Xunjie,"训诫敌人一次");
     }
 	// Update is called once per frame
 	void Update () {

@@ -51,6 +51,6 @@ public class TFClient
 	
 	private void OnTimeInfoMsg(TimeInfoData data)
 	{
-	    EventDispatcher.Instance().DispatchEvent("Event_Time", data);
+	    EventDispatcher.Instance().DispatchEvent(GameDefs.Event_Time, data);
 	}
 }
