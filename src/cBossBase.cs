@@ -62,8 +62,8 @@ public class cBossBase : cEnemyBase
         timeSinceShot = Time.time - startTime;
         if (timeSinceShot >= attackSepTime)
         {
-            // The volley size is read once when the loop starts. A fire() call inside the loop
-            // changes bulletCount, but that new size only applies to the next volley.
+            // The loop reads bulletCount on every pass, and each fire() call inside it draws a new
+            // size, so a volley can end sooner or run longer than the size drawn before it.
             for (int j = 0; j < this.bulletCount; j++)
             {
                 cCreatureBase SingleTarget = null;
