@@ -163,38 +163,38 @@ namespace com.bratedex.lobby.vo{
 		  }
 		  
 		  public static CommunionRequest ParseFrom(pb::ByteString data) {
-		    return ((Builder) CreateBuilder()).MergeFrom(data).BuildParsed();
+		    return CreateBuilder().MergeFrom(data).BuildParsed();
 		  }
 		  public static CommunionRequest ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
-		    return ((Builder) CreateBuilder()).MergeFrom(data, extensionRegistry).BuildParsed();
+		    return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
 		  }
 		  public static CommunionRequest ParseFrom(byte[] data) {
-		    return ((Builder) CreateBuilder()).MergeFrom(data).BuildParsed();
+		    return CreateBuilder().MergeFrom(data).BuildParsed();
 		  }
 		  public static CommunionRequest ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
-		    return ((Builder) CreateBuilder()).MergeFrom(data, extensionRegistry).BuildParsed();
+		    return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
 		  }
 		  public static CommunionRequest ParseFrom(Stream input) {
-		    return ((Builder) CreateBuilder()).MergeFrom(input).BuildParsed();
+		    return CreateBuilder().MergeFrom(input).BuildParsed();
 		  }
 		  public static CommunionRequest ParseFrom(Stream input, pb::ExtensionRegistry extensionRegistry) {
-		    return ((Builder) CreateBuilder()).MergeFrom(input, extensionRegistry).BuildParsed();
+		    return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
 		  }
 		  /// <summary>
 		  /// Reads a varint length prefix and then exactly that many bytes, so several messages can
 		  /// follow one another on one stream.
 		  /// </summary>
 		  public static CommunionRequest ParseDelimitedFrom(Stream input) {
-		    return ((Builder) CreateBuilder()).MergeDelimitedFrom(input).BuildParsed();
+		    return CreateBuilder().MergeDelimitedFrom(input).BuildParsed();
 		  }
 		  public static CommunionRequest ParseDelimitedFrom(Stream input, pb::ExtensionRegistry extensionRegistry) {
-		    return ((Builder) CreateBuilder()).MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
+		    return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
 		  }
 		  public static CommunionRequest ParseFrom(pb::CodedInputStream input) {
-		    return ((Builder) CreateBuilder()).MergeFrom(input).BuildParsed();
+		    return CreateBuilder().MergeFrom(input).BuildParsed();
 		  }
 		  public static CommunionRequest ParseFrom(pb::CodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-		    return ((Builder) CreateBuilder()).MergeFrom(input, extensionRegistry).BuildParsed();
+		    return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
 		  }
 		  
 		  public static Builder CreateBuilder() { return new Builder(); }
@@ -539,34 +539,34 @@ namespace com.bratedex.lobby.vo{
 
 		  
 		  public static CommunionResult ParseFrom(pb::ByteString data) {
-		    return ((Builder) CreateBuilder()).MergeFrom(data).BuildParsed();
+		    return CreateBuilder().MergeFrom(data).BuildParsed();
 		  }
 		  public static CommunionResult ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
-		    return ((Builder) CreateBuilder()).MergeFrom(data, extensionRegistry).BuildParsed();
+		    return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
 		  }
 		  public static CommunionResult ParseFrom(byte[] data) {
-		    return ((Builder) CreateBuilder()).MergeFrom(data).BuildParsed();
+		    return CreateBuilder().MergeFrom(data).BuildParsed();
 		  }
 		  public static CommunionResult ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
-		    return ((Builder) CreateBuilder()).MergeFrom(data, extensionRegistry).BuildParsed();
+		    return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
 		  }
 		  public static CommunionResult ParseFrom(Stream input) {
-		    return ((Builder) CreateBuilder()).MergeFrom(input).BuildParsed();
+		    return CreateBuilder().MergeFrom(input).BuildParsed();
 		  }
 		  public static CommunionResult ParseFrom(Stream input, pb::ExtensionRegistry extensionRegistry) {
-		    return ((Builder) CreateBuilder()).MergeFrom(input, extensionRegistry).BuildParsed();
+		    return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
 		  }
 		  public static CommunionResult ParseDelimitedFrom(Stream input) {
-		    return ((Builder) CreateBuilder()).MergeDelimitedFrom(input).BuildParsed();
+		    return CreateBuilder().MergeDelimitedFrom(input).BuildParsed();
 		  }
 		  public static CommunionResult ParseDelimitedFrom(Stream input, pb::ExtensionRegistry extensionRegistry) {
-		    return ((Builder) CreateBuilder()).MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
+		    return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
 		  }
 		  public static CommunionResult ParseFrom(pb::CodedInputStream input) {
-		    return ((Builder) CreateBuilder()).MergeFrom(input).BuildParsed();
+		    return CreateBuilder().MergeFrom(input).BuildParsed();
 		  }
 		  public static CommunionResult ParseFrom(pb::CodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-		    return ((Builder) CreateBuilder()).MergeFrom(input, extensionRegistry).BuildParsed();
+		    return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
 		  }
 		  
 		  public static Builder CreateBuilder() { return new Builder(); }
@@ -753,34 +753,34 @@ namespace com.bratedex.lobby.vo{
 		  
 		  
 		  public static ServerTimeRequest ParseFrom(pb::ByteString data) {
-		    return ((Builder) CreateBuilder()).MergeFrom(data).BuildParsed();
+		    return CreateBuilder().MergeFrom(data).BuildParsed();
 		  }
 		  public static ServerTimeRequest ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
-		    return ((Builder) CreateBuilder()).MergeFrom(data, extensionRegistry).BuildParsed();
+		    return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
 		  }
 		  public static ServerTimeRequest ParseFrom(byte[] data) {
-		    return ((Builder) CreateBuilder()).MergeFrom(data).BuildParsed();
+		    return CreateBuilder().MergeFrom(data).BuildParsed();
 		  }
 		  public static ServerTimeRequest ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
-		    return ((Builder) CreateBuilder()).MergeFrom(data, extensionRegistry).BuildParsed();
+		    return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
 		  }
 		  public static ServerTimeRequest ParseFrom(Stream input) {
-		    return ((Builder) CreateBuilder()).MergeFrom(input).BuildParsed();
+		    return CreateBuilder().MergeFrom(input).BuildParsed();
 		  }
 		  public static ServerTimeRequest ParseFrom(Stream input, pb::ExtensionRegistry extensionRegistry) {
-		    return ((Builder) CreateBuilder()).MergeFrom(input, extensionRegistry).BuildParsed();
+		    return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
 		  }
 		  public static ServerTimeRequest ParseDelimitedFrom(Stream input) {
-		    return ((Builder) CreateBuilder()).MergeDelimitedFrom(input).BuildParsed();
+		    return CreateBuilder().MergeDelimitedFrom(input).BuildParsed();
 		  }
 		  public static ServerTimeRequest ParseDelimitedFrom(Stream input, pb::ExtensionRegistry extensionRegistry) {
-		    return ((Builder) CreateBuilder()).MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
+		    return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
 		  }
 		  public static ServerTimeRequest ParseFrom(pb::CodedInputStream input) {
-		    return ((Builder) CreateBuilder()).MergeFrom(input).BuildParsed();
+		    return CreateBuilder().MergeFrom(input).BuildParsed();
 		  }
 		  public static ServerTimeRequest ParseFrom(pb::CodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-		    return ((Builder) CreateBuilder()).MergeFrom(input, extensionRegistry).BuildParsed();
+		    return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
 		  }
 		  
 		  public static Builder CreateBuilder() { return new Builder(); }
